@@ -272,7 +272,7 @@ namespace WebPanelConfigXP
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_JVM")){if(temp_value != "")VersionsWindow.setgB_Ver_JVM(temp_value);}
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_MB")){if(temp_value != "")VersionsWindow.setgB_Ver_MB(temp_value);}
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/setgB_Ver_NCF")){if(temp_value != "")VersionsWindow.setgB_Ver_NCF(temp_value);}
-				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_SaiaDotNet")){if(temp_value != "")VersionsWindow.setgB_Ver_SaiaDotNet(temp_value);}
+				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_SaiaDotNet")){if(temp_value != "")VersionsWindow.setgB_Ver_LanverexDotNet(temp_value);}
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_SELG")){if(temp_value != "")VersionsWindow.setgB_Ver_SELG(temp_value);}
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/gB_Ver_SER")){if(temp_value != "")VersionsWindow.setgB_Ver_SER(temp_value);}
                 if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/notFound")){if(temp_value != "")VersionsWindow.setnotFound(temp_value);}

@@ -315,7 +315,7 @@ namespace WebPanelConfigXP
             }
             chB_IE_S_Activ_taskbar.Checked = SettingHandel.getTabPage8ActivateTaskbar();
             chB_IE_S_hide_taskbar.Checked = SettingHandel.getTabPage8HideTaskbar();
-            chB_S_SaiadotNet_1.Checked = SettingHandel.getTabPage9SaiaDotNetState();
+            chB_S_SaiadotNet_1.Checked = SettingHandel.getTabPage9LanverexDotNetState();
             chB_S_VNC_0.Checked = SettingHandel.getTabPAge10VncState();
             TabPage11SEnerAutoS1.Checked = SettingHandel.getTabPage11SEnerAutoS1();
             TabPage11activControll();

@@ -82,7 +82,7 @@ namespace WebPanelConfigXP
 
 
             VersionsWindow.setlabel_MB           (SettingHandel.Ver_MicroBrowser);
-            VersionsWindow.setlabel_SaiaDotNet   (SettingHandel.Ver_SaiaDotNet);
+            VersionsWindow.setlabel_LanverexDotNet(SettingHandel.Ver_LanverexDotNet);
             VersionsWindow.setlabel_Image_Ver    (SettingHandel.Ver_WebPanelImage);
 
             VersionsWindow.setlabel_JVM     (SettingHandel.Ver_Java_Virt_Mach);

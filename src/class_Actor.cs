@@ -845,7 +845,7 @@ namespace WebPanelConfigXP
             {
                 Microsoft.Win32.RegistryKey key11 = RegKeyBuilderLocalMachine("SOFTWARE", "ElveRo", "Saia.Net", "2.0", "", "", "");
                 MessagStateBuilder("getSaiaDotNetPath", " successful ");
-                Settings.SaiaDotNetAppDir = key11.GetValue("Core").ToString();
+                Settings.LanverexDotNetAppDir = key11.GetValue("Core").ToString();
             }
             catch (Exception e)
             {

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WebPanelConfigXP.Tests
+{
+    /// <summary>
+    /// Reaches the private controls and handlers of a form, and opens Form1 behind the platform
+    /// check on a fresh copy of the files that ship beside the program.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, All).GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, All).Invoke(owner, args);
+        }
+
+        /// <summary>Runs a handler as its control's event does: (sender, EventArgs.Empty).</summary>
+        public static void Fire(object owner, string handler)
+        {
+            Call(owner, handler, owner, EventArgs.Empty);
+        }
+
+        public static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "wpc-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>
+        /// Under the test host Application.StartupPath is the host's folder, so the form is
+        /// pointed at a copy of the program's folder and loads it as its constructor does; the
+        /// Cancel handler is the form's own reload of Settings.xml.
+        /// </summary>
+        public static Form1 OpenForm1(string settingsXml = null)
+        {
+            string dir = TempDir();
+            string shipped = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            foreach (string sub in new[] { "Settings", "Language", "help", "tools" })
+            {
+                Directory.CreateDirectory(Path.Combine(dir, sub));
+                if (Directory.Exists(Path.Combine(shipped, sub)))
+                    foreach (string file in Directory.GetFiles(Path.Combine(shipped, sub)))
+                        File.Copy(file, Path.Combine(dir, sub, Path.GetFileName(file)));
+            }
+            if (settingsXml != null)
+                File.WriteAllText(Path.Combine(dir, "Settings", "Settings.xml"), settingsXml);
+            Form1 form = new Form1();
+            form.GetType().GetField("ApplicationPath", All).SetValue(form, dir);
+            class_DB_Settings settings = Get<class_DB_Settings>(form, "SettingHandel");
+            settings.setApplicationPath(dir);
+            Fire(form, "ButtonCancel_Click");
+            form.ChangeSprachen(dir + "\\Language\\MultiLanguage.xml", settings.getDefaultLanguage());
+            Call(form, "loadeLanguageImgaes");
+            return form;
+        }
+    }
+}
