@@ -21,9 +21,10 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    // new Bitmap(path) keeps the file open for as long as the bitmap lives, so the
-                    // flag file stays locked while it is shown.
-                    this.pictureBox1.Image = new System.Drawing.Bitmap(path);
+                    // The bitmap reads from a stream that the runtime opens (under Mono, GDI+ itself
+                    // cannot open a path with backslashes); the stream, and so the flag file, stays
+                    // open for as long as the bitmap lives.
+                    this.pictureBox1.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -34,7 +35,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox2.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox2.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -45,7 +46,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox3.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox3.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -56,7 +57,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox4.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox4.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -67,7 +68,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox5.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox5.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -78,7 +79,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox6.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox6.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -89,7 +90,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox7.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox7.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -100,7 +101,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox8.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox8.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {
@@ -111,7 +112,7 @@ namespace WebPanelConfigXP
             {
                 try
                 {
-                    this.pictureBox9.Image = new System.Drawing.Bitmap(path);
+                    this.pictureBox9.Image = new System.Drawing.Bitmap(System.IO.File.OpenRead(path));
                 }
                 catch (System.Exception)
                 {

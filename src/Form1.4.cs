@@ -113,21 +113,21 @@ namespace WebPanelConfigXP
         }//Ende Eventhandler Web-Visu-Starten / Visu-Datei / Visu-URL
 
         /// <summary>
-        /// CheckedChanged also fires when this button is unchecked. The handler does not test
-        /// Checked, so it writes its browser name on both transitions.
+        /// CheckedChanged also fires when this button is unchecked; only the checked button writes
+        /// its browser name, so reloading the three buttons keeps the stored browser.
         /// </summary>
         private void rB_MicroBrowser_CheckedChanged(object sender, System.EventArgs e)
-        {   SettingHandel.setTabPage5ActivBrowser("MicroBrowser");
+        {   if (rB_MicroBrowser.Checked) SettingHandel.setTabPage5ActivBrowser("MicroBrowser");
             BrowserSelected(tabControl1.SelectedIndex);
         }
 
         private void rB_AppView_CheckedChanged(object sender, System.EventArgs e)
-        {   SettingHandel.setTabPage5ActivBrowser("AppletViewer");
+        {   if (rB_AppView.Checked) SettingHandel.setTabPage5ActivBrowser("AppletViewer");
             BrowserSelected(tabControl1.SelectedIndex);
         }
 
         private void rB_IE_CheckedChanged(object sender, System.EventArgs e)
-        {   SettingHandel.setTabPage5ActivBrowser("IE");
+        {   if (rB_IE.Checked) SettingHandel.setTabPage5ActivBrowser("IE");
             BrowserSelected(tabControl1.SelectedIndex);
         }
 

@@ -1663,7 +1663,7 @@ namespace WebPanelConfigXP
                             Langu1Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu1HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu1HTML"))
                         {
                             Langu1HTML = value;
                         }
@@ -1678,7 +1678,7 @@ namespace WebPanelConfigXP
                             Langu2Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu2HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu2HTML"))
                         {
                             Langu2HTML = value;
                         }
@@ -1693,7 +1693,7 @@ namespace WebPanelConfigXP
                             Langu3Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu3HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu3HTML"))
                         {
                             Langu3HTML = value;
                         }
@@ -1708,7 +1708,7 @@ namespace WebPanelConfigXP
                             Langu4Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu4HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu4HTML"))
                         {
                             Langu4HTML = value;
                         }
@@ -1723,7 +1723,7 @@ namespace WebPanelConfigXP
                             Langu5Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu5HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu5HTML"))
                         {
                             Langu5HTML = value;
                         }
@@ -1738,7 +1738,7 @@ namespace WebPanelConfigXP
                             Langu6Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu6HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu6HTML"))
                         {
                             Langu6HTML = value;
                         }
@@ -1753,7 +1753,7 @@ namespace WebPanelConfigXP
                             Langu7Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu7HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu7HTML"))
                         {
                             Langu7HTML = value;
                         }
@@ -1768,7 +1768,7 @@ namespace WebPanelConfigXP
                             Langu8Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu8HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu8HTML"))
                         {
                             Langu8HTML = value;
                         }
@@ -1783,7 +1783,7 @@ namespace WebPanelConfigXP
                             Langu9Name = value;
                         }
 
-                        if(path.StartsWith("Settings/" + nav + "/ Langu9HTML"))
+                        if(path.StartsWith("Settings/" + nav + "/Langu9HTML"))
                         {
                             Langu9HTML = value;
                         }
@@ -2656,7 +2656,7 @@ namespace WebPanelConfigXP
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage9", "");
                         WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotNetState", System.Convert.ToString(TabPage9LanverexDotNetState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "setTabPage9LanverexDotTime", System.Convert.ToString(TabPage9LanverexDotTime));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotTime", System.Convert.ToString(TabPage9LanverexDotTime));
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage10", "");

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -46,7 +49,7 @@ namespace WebPanelConfigXP.Tests
         public static Form1 OpenForm1(string settingsXml = null)
         {
             string dir = TempDir();
-            string shipped = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            string shipped = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string sub in new[] { "Settings", "Language", "help", "tools" })
             {
                 Directory.CreateDirectory(Path.Combine(dir, sub));
@@ -57,6 +60,7 @@ namespace WebPanelConfigXP.Tests
             if (settingsXml != null)
                 File.WriteAllText(Path.Combine(dir, "Settings", "Settings.xml"), settingsXml);
             Form1 form = new Form1();
+            HelpPane.Watch(Get<WebBrowser>(form, "webBrowser1"));
             form.GetType().GetField("ApplicationPath", All).SetValue(form, dir);
             class_DB_Settings settings = Get<class_DB_Settings>(form, "SettingHandel");
             settings.setApplicationPath(dir);
@@ -64,6 +68,48 @@ namespace WebPanelConfigXP.Tests
             form.ChangeSprachen(dir + "\\Language\\MultiLanguage.xml", settings.getDefaultLanguage());
             Call(form, "loadeLanguageImgaes");
             return form;
+        }
+        }
+
+    /// <summary>
+    /// Mono's WebBrowser has no HTML engine here and keeps no address, so the pane's engine
+    /// (the IWebBrowser behind it) is wrapped: every call goes through, and the address of each
+    /// navigation is kept.
+    /// </summary>
+    class HelpPane : RealProxy
+    {
+        readonly object target;
+        readonly Type type;
+        HelpPane navigation;
+        string address;
+
+        HelpPane(object target, Type type) : base(type) { this.target = target; this.type = type; }
+
+        static FieldInfo HostField { get { return typeof(WebBrowserBase).GetField("webHost", BindingFlags.Instance | BindingFlags.NonPublic); } }
+
+        public static void Watch(WebBrowser pane)
+        {
+            HostField.SetValue(pane, new HelpPane(HostField.GetValue(pane), HostField.FieldType).GetTransparentProxy());
+        }
+
+        public static string Address(WebBrowser pane)
+        {
+            HelpPane host = (HelpPane)System.Runtime.Remoting.RemotingServices.GetRealProxy(HostField.GetValue(pane));
+            return host.navigation == null ? null : Uri.UnescapeDataString(host.navigation.address);
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            IMethodCallMessage call = (IMethodCallMessage)msg;
+            object result = call.MethodBase.Invoke(target, call.Args);
+            if (call.MethodName == "get_Navigation" && result != null)
+            {
+                navigation = navigation ?? new HelpPane(result, ((MethodInfo)call.MethodBase).ReturnType);
+                result = navigation.GetTransparentProxy();
+            }
+            if (call.MethodName == "Go" && call.ArgCount == 1 && call.Args[0] is string)
+                address = (string)call.Args[0];
+            return new ReturnMessage(result, call.Args, call.ArgCount, call.LogicalCallContext, call);
         }
     }
 }

@@ -52,6 +52,8 @@ namespace WebPanelConfigXP.Tests
             saved.setTabPage7AntiAilasing(2);
             saved.setTabPAge10VncState(true);
             saved.setDefaultLanguage("german");
+            saved.setTabPage9LanverexDotTime(30);
+            saved.Langu2HTML = "[fr].html";
             saved.setSettings(file);
 
             class_DB_Settings read = new class_DB_Settings();
@@ -65,6 +67,8 @@ namespace WebPanelConfigXP.Tests
             Assert.Equal(2, read.getTabPage7AntiAilasing());
             Assert.True(read.getTabPAge10VncState());
             Assert.Equal("german", read.getDefaultLanguage());
+            Assert.Equal(30, read.getTabPage9LanverexDotTime());
+            Assert.Equal("[fr].html", read.Langu2HTML);
         }
 
         [Fact]
