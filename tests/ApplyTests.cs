@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Xml;
+using Xunit;
+
+namespace WebPanelConfigXP.Tests
+{
+    public class ApplyTests
+    {
+        /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
+        static string[] BatchFile(class_DB_Settings settings, string dir)
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "tools"));
+            settings.StartUpPath = dir;
+            FileHandel file = new FileHandel();
+            file.GetType().GetField("ApplicationPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(file, dir);
+            file.loadSettingHandel(settings);
+            file.setFile();
+            Assert.Equal(File.ReadAllText(dir + "/WebPanelConfig.bat"), File.ReadAllText(dir + "/tools/WebPanelConfigBackUp.bat"));
+            return File.ReadAllLines(dir + "/WebPanelConfig.bat");
+        }
+
+        /// <summary>A fresh copy of the WMI stand-in's seed file, and the actor that works on it.</summary>
+        static class_Actor Actor(class_DB_Settings settings)
+        {
+            string file = Path.Combine(Ui.TempDir(), "wmi.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wmi.xml"), file);
+            Environment.SetEnvironmentVariable("WMI_STANDIN_FILE", file);
+            return new class_Actor(settings);
+        }
+
+        static string Row(string file, string xpath)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(file);
+            XmlNode node = doc.SelectSingleNode(xpath);
+            return node == null ? null : node.InnerText;
+        }
+
+        static string WmiFile { get { return Environment.GetEnvironmentVariable("WMI_STANDIN_FILE"); } }
+
+        [Fact]
+        public void BatchFileStartsTheChosenBrowser()
+        {
+            class_DB_Settings settings = new class_DB_Settings();
+            settings.setTabPage5StartWebWithWindows(true);
+            settings.setTabPage5WebVisuURL("http://10.0.0.5/visu");
+            settings.setTabPage5StartBrowserDelayInt(5);
+
+            settings.setTabPage5ActivBrowser("MicroBrowser");
+            string[] lines = BatchFile(settings, Ui.TempDir());
+            Assert.Contains(lines, l => l.StartsWith("Cscript //I ") && l.EndsWith("\"\"\"" + settings.MicroBrowserAppDir + " \"\"\" 1 5000"));
+            Assert.Equal("exit", lines[lines.Length - 1]);
+
+            settings.setTabPage5ActivBrowser("IE");
+            settings.setTabPage8DisplayModeState(2);
+            lines = BatchFile(settings, Ui.TempDir());
+            Assert.Contains(lines, l => l.EndsWith("\"\"\"" + settings.InternetExplorerAppDir + " -k http://10.0.0.5/visu\"\"\" 1 5000"));
+
+            settings.setTabPage5ActivBrowser("AppletViewer");
+            lines = BatchFile(settings, Ui.TempDir());
+            Assert.DoesNotContain(lines, l => l.StartsWith("Cscript"));
+        }
+
+        [Fact]
+        public void ServicesReachTheBatchFileAndTheVncService()
+        {
+            class_DB_Settings settings = new class_DB_Settings();
+            settings.setTabPage9LanverexDotNetState(true);
+            Assert.Contains(BatchFile(settings, Ui.TempDir()), l => l.StartsWith("Cscript //I ") && l.Contains("\"\"\"" + settings.LanverexDotNetAppDir + "\"\"\" 1 0"));
+
+            class_Actor actor = Actor(settings);
+            settings.setTabPAge10VncState(true);
+            Ui.Call(actor, "setVNCAutostart");
+            Assert.Equal("Automatic", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
+            Assert.Equal("Running", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/State"));
+            settings.setTabPAge10VncState(false);
+            Ui.Call(actor, "setVNCAutostart");
+            Assert.Equal("Disabled", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
+            Assert.Equal("Stopped", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/State"));
+        }
+
+        [Fact]
+        public void AddressRulesGiveTheirErrorCodes()
+        {
+            class_DB_Settings settings = new class_DB_Settings("missing.xml", "WebPanelConfigXP", "", "WebPanelConfigXP.exe");
+            settings.setTabPage4_Lan2_IP("10.0.1.20");
+            settings.setTabPage4_Lan1_IP("10.0.0.255");
+            Assert.Equal(1, settings.ErrorInt);
+            settings.setTabPage4_Lan1_IP("10.0.0.0");
+            Assert.Equal(2, settings.ErrorInt);
+            settings.setTabPage4_Lan1_IP("10.0.0.x");
+            Assert.Equal(3, settings.ErrorInt);
+            settings.setTabPage4_Lan1_IP("10.0.1.20");
+            Assert.Equal(4, settings.ErrorInt);
+            settings.setTabPage4_Lan1_IP("10.0. 0.10");
+            Assert.Equal(0, settings.ErrorInt);
+            Assert.Equal("10.0.0.10", settings.getTabPage4_Lan1_IP());
+            settings.setTabPage4Lan1SubNetMask("255.255.x.0");
+            Assert.Equal(1, settings.ErrorInt);
+        }
+
+        [Fact]
+        public void StaticAddressAndDhcpReachTheAdapter()
+        {
+            class_DB_Settings settings = new class_DB_Settings("missing.xml", "WebPanelConfigXP", "", "WebPanelConfigXP.exe");
+            settings.setTabPage4_Lan1_DHCP(false);
+            settings.setTabPage4_Lan1_IP("10.0.0.10");
+            settings.setTabPage4Lan1SubNetMask("255.255.255.0");
+            settings.setTabPage4Lan1Gateway("10.0.0.1");
+            settings.setTabPage4Lan1DNS1("10.0.0.2");
+            settings.setTabPage4Lan1DNS2("10.0.0.3");
+            class_Actor actor = Actor(settings);
+            Ui.Call(actor, "setEth0Settings");
+            string row = "/WMI/Win32_NetworkAdapterConfiguration[Description='" + settings.DescriptionETH0 + "']/";
+            Assert.Equal("10.0.0.10", Row(WmiFile, row + "IPAddress"));
+            Assert.Equal("255.255.255.0", Row(WmiFile, row + "SubnetMask"));
+            Assert.Equal("10.0.0.1", Row(WmiFile, row + "DefaultIPGateway"));
+            Assert.Equal("10.0.0.3", Row(WmiFile, row + "DNSServerSearchOrder[2]"));
+            Assert.Equal("false", Row(WmiFile, row + "DHCPEnabled"));
+
+            settings.setTabPage4_Lan1_DHCP(true);
+            Ui.Call(actor, "setEth0Settings");
+            Assert.Equal("true", Row(WmiFile, row + "DHCPEnabled"));
+            Assert.Null(Row(WmiFile, row + "DNSServerSearchOrder"));
+        }
+    }
+}
