@@ -80,9 +80,11 @@ namespace WebPanelConfigXP
 		public void setimg_mem_max(string img_mem_max) { set("img_mem_max", img_mem_max); }
 		public void setboot_delay_sec(string boot_delay_sec) { set("boot_delay_sec", boot_delay_sec); }
 
-		public string[] getloading_msg() { return loading_msg; }
-		public void setloading_msg(string[] loading_msg) { this.loading_msg = loading_msg; }
-		public string[] getError_msg() { return Error_msg; }
-		public void setError_msg(string[] Error_msg) { this.Error_msg = Error_msg; }
+		// The messages go in and out as copies: the dialogs edit the array they are given, and
+		// their Cancel reads the stored one back.
+		public string[] getloading_msg() { return (string[])loading_msg.Clone(); }
+		public void setloading_msg(string[] loading_msg) { this.loading_msg = (string[])loading_msg.Clone(); }
+		public string[] getError_msg() { return (string[])Error_msg.Clone(); }
+		public void setError_msg(string[] Error_msg) { this.Error_msg = (string[])Error_msg.Clone(); }
 	}
 }

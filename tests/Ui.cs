@@ -50,7 +50,7 @@ namespace WebPanelConfigXP.Tests
         {
             string dir = TempDir();
             string shipped = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string sub in new[] { "Settings", "Language", "help", "tools" })
+            foreach (string sub in new[] { "Settings", "Language", "help", "tools", "MicroBrowser" })
             {
                 Directory.CreateDirectory(Path.Combine(dir, sub));
                 if (Directory.Exists(Path.Combine(shipped, sub)))
@@ -58,7 +58,8 @@ namespace WebPanelConfigXP.Tests
                         File.Copy(file, Path.Combine(dir, sub, Path.GetFileName(file)));
             }
             if (settingsXml != null)
-                File.WriteAllText(Path.Combine(dir, "Settings", "Settings.xml"), settingsXml);
+                File.WriteAllText(Path.Combine(dir, "Settings", "Settings.xml"),
+                    settingsXml.Replace("{MicroBrowser}", dir.Replace('/', '\\') + "\\MicroBrowser\\MicroBrowser_XP.exe"));
             Form1 form = new Form1();
             HelpPane.Watch(Get<WebBrowser>(form, "webBrowser1"));
             form.GetType().GetField("ApplicationPath", All).SetValue(form, dir);
