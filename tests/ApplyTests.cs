@@ -8,7 +8,7 @@ namespace WebPanelConfigXP.Tests
     public class ApplyTests
     {
         /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
-        static string[] BatchFile(class_DB_Settings settings, string dir)
+        internal static string[] BatchFile(class_DB_Settings settings, string dir)
         {
             Directory.CreateDirectory(Path.Combine(dir, "tools"));
             settings.StartUpPath = dir;
