@@ -7,19 +7,6 @@ namespace WebPanelConfigXP.Tests
 {
     public class ApplyTests
     {
-        /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
-        internal static string[] BatchFile(class_DB_Settings settings, string dir)
-        {
-            Directory.CreateDirectory(Path.Combine(dir, "tools"));
-            settings.StartUpPath = dir;
-            FileHandel file = new FileHandel();
-            file.GetType().GetField("ApplicationPath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(file, dir);
-            file.loadSettingHandel(settings);
-            file.setFile();
-            Assert.Equal(File.ReadAllText(dir + "/WebPanelConfig.bat"), File.ReadAllText(dir + "/tools/WebPanelConfigBackUp.bat"));
-            return File.ReadAllLines(dir + "/WebPanelConfig.bat");
-        }
-
         /// <summary>A fresh copy of the WMI stand-in's seed file, and the actor that works on it.</summary>
         static class_Actor Actor(class_DB_Settings settings)
         {
@@ -29,15 +16,14 @@ namespace WebPanelConfigXP.Tests
             return new class_Actor(settings);
         }
 
-        static string Row(string file, string xpath)
+        /// <summary>A value in the WMI stand-in's file.</summary>
+        static string Row(string xpath)
         {
             XmlDocument doc = new XmlDocument();
-            doc.Load(file);
+            doc.Load(Environment.GetEnvironmentVariable("WMI_STANDIN_FILE"));
             XmlNode node = doc.SelectSingleNode(xpath);
             return node == null ? null : node.InnerText;
         }
-
-        static string WmiFile { get { return Environment.GetEnvironmentVariable("WMI_STANDIN_FILE"); } }
 
         [Fact]
         public void BatchFileStartsTheChosenBrowser()
@@ -48,17 +34,17 @@ namespace WebPanelConfigXP.Tests
             settings.setTabPage5StartBrowserDelayInt(5);
 
             settings.setTabPage5ActivBrowser("MicroBrowser");
-            string[] lines = BatchFile(settings, Ui.TempDir());
+            string[] lines = Ui.BatchFile(settings, Ui.TempDir());
             Assert.Contains(lines, l => l.StartsWith("Cscript //I ") && l.EndsWith("\"\"\"" + settings.MicroBrowserAppDir + " \"\"\" 1 5000"));
             Assert.Equal("exit", lines[lines.Length - 1]);
 
             settings.setTabPage5ActivBrowser("IE");
             settings.setTabPage8DisplayModeState(2);
-            lines = BatchFile(settings, Ui.TempDir());
+            lines = Ui.BatchFile(settings, Ui.TempDir());
             Assert.Contains(lines, l => l.EndsWith("\"\"\"" + settings.InternetExplorerAppDir + " -k http://10.0.0.5/visu\"\"\" 1 5000"));
 
             settings.setTabPage5ActivBrowser("AppletViewer");
-            lines = BatchFile(settings, Ui.TempDir());
+            lines = Ui.BatchFile(settings, Ui.TempDir());
             Assert.DoesNotContain(lines, l => l.StartsWith("Cscript"));
         }
 
@@ -67,17 +53,17 @@ namespace WebPanelConfigXP.Tests
         {
             class_DB_Settings settings = new class_DB_Settings();
             settings.setTabPage9LanverexDotNetState(true);
-            Assert.Contains(BatchFile(settings, Ui.TempDir()), l => l.StartsWith("Cscript //I ") && l.Contains("\"\"\"" + settings.LanverexDotNetAppDir + "\"\"\" 1 0"));
+            Assert.Contains(Ui.BatchFile(settings, Ui.TempDir()), l => l.StartsWith("Cscript //I ") && l.Contains("\"\"\"" + settings.LanverexDotNetAppDir + "\"\"\" 1 0"));
 
             class_Actor actor = Actor(settings);
             settings.setTabPAge10VncState(true);
             Ui.Call(actor, "setVNCAutostart");
-            Assert.Equal("Automatic", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
-            Assert.Equal("Running", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/State"));
+            Assert.Equal("Automatic", Row("/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
+            Assert.Equal("Running", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));
             settings.setTabPAge10VncState(false);
             Ui.Call(actor, "setVNCAutostart");
-            Assert.Equal("Disabled", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
-            Assert.Equal("Stopped", Row(WmiFile, "/WMI/Win32_Service[Name='uvnc_service']/State"));
+            Assert.Equal("Disabled", Row("/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
+            Assert.Equal("Stopped", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));
         }
 
         [Fact]
@@ -113,16 +99,16 @@ namespace WebPanelConfigXP.Tests
             class_Actor actor = Actor(settings);
             Ui.Call(actor, "setEth0Settings");
             string row = "/WMI/Win32_NetworkAdapterConfiguration[Description='" + settings.DescriptionETH0 + "']/";
-            Assert.Equal("10.0.0.10", Row(WmiFile, row + "IPAddress"));
-            Assert.Equal("255.255.255.0", Row(WmiFile, row + "SubnetMask"));
-            Assert.Equal("10.0.0.1", Row(WmiFile, row + "DefaultIPGateway"));
-            Assert.Equal("10.0.0.3", Row(WmiFile, row + "DNSServerSearchOrder[2]"));
-            Assert.Equal("false", Row(WmiFile, row + "DHCPEnabled"));
+            Assert.Equal("10.0.0.10", Row(row + "IPAddress"));
+            Assert.Equal("255.255.255.0", Row(row + "SubnetMask"));
+            Assert.Equal("10.0.0.1", Row(row + "DefaultIPGateway"));
+            Assert.Equal("10.0.0.3", Row(row + "DNSServerSearchOrder[2]"));
+            Assert.Equal("false", Row(row + "DHCPEnabled"));
 
             settings.setTabPage4_Lan1_DHCP(true);
             Ui.Call(actor, "setEth0Settings");
-            Assert.Equal("true", Row(WmiFile, row + "DHCPEnabled"));
-            Assert.Null(Row(WmiFile, row + "DNSServerSearchOrder"));
+            Assert.Equal("true", Row(row + "DHCPEnabled"));
+            Assert.Null(Row(row + "DNSServerSearchOrder"));
         }
     }
 }

@@ -53,7 +53,7 @@ namespace WebPanelConfigXP.Tests
                 Assert.Equal(existing, settings.getTabPage11_EL_PRJ_File());
 
                 Ui.Get<RadioButton>(form, "TabPage11SEnerFile_4_SM").Checked = true;
-                Assert.Contains(ApplyTests.BatchFile(settings, Ui.TempDir()),
+                Assert.Contains(Ui.BatchFile(settings, Ui.TempDir()),
                     l => l.StartsWith("Cscript //I ") && l.Contains(settings.ECLog_XP_Path + " -x " + existing + " -s \"\"\" 0 15000"));
 
                 Ui.Get<RadioButton>(form, "rB_IE").Checked = true;

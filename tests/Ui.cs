@@ -34,6 +34,19 @@ namespace WebPanelConfigXP.Tests
             Call(owner, handler, owner, EventArgs.Empty);
         }
 
+        /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
+        public static string[] BatchFile(class_DB_Settings settings, string dir)
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "tools"));
+            settings.StartUpPath = dir;
+            FileHandel file = new FileHandel();
+            file.GetType().GetField("ApplicationPath", All).SetValue(file, dir);
+            file.loadSettingHandel(settings);
+            file.setFile();
+            Assert.Equal(File.ReadAllText(dir + "/WebPanelConfig.bat"), File.ReadAllText(dir + "/tools/WebPanelConfigBackUp.bat"));
+            return File.ReadAllLines(dir + "/WebPanelConfig.bat");
+        }
+
         public static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "wpc-" + Guid.NewGuid().ToString("N"));
