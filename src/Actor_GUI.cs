@@ -28,10 +28,16 @@ namespace WebPanelConfigXP
 
 /// <summary>
 /// Value must lie between 0 and 6, the Maximum set in InitializeComponent; anything outside that
-/// range makes the ProgressBar throw ArgumentOutOfRangeException.
+/// range makes the ProgressBar throw ArgumentOutOfRangeException. A call from another thread, such
+/// as class_Actor's worker, runs on the thread that owns the window.
 /// </summary>
 public void setSatusInt(int Value,string Msg)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new System.Action<int, string>(setSatusInt), Value, Msg);
+                return;
+            }
             Status_Bar.Value=Value;
             label1.Text=Msg;
         }

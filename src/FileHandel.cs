@@ -101,8 +101,7 @@ namespace WebPanelConfigXP
 						}
 					}
 				}
-				// The path is only rebuilt for up to nine segments. A deeper path matches no case,
-				// so DosFolder stays null.
+				// The cases rebuild the path for up to nine segments; a deeper path is joined whole.
 				switch(StringArrayCount-1)
 				{
 					case 0:
@@ -131,6 +130,9 @@ namespace WebPanelConfigXP
 						break;
 					case 8:
 						DosFolder =StringArray[0]+"\\"+StringArray[1]+"\\"+StringArray[2]+"\\"+StringArray[3]+"\\"+StringArray[4]+"\\"+StringArray[5]+"\\"+StringArray[6]+"\\"+StringArray[7]+"\\"+StringArray[8];
+						break;
+					default:
+						DosFolder =String.Join("\\",StringArray);
 						break;
 				}
 				if(DirError==true)
@@ -326,9 +328,9 @@ namespace WebPanelConfigXP
 					tempStartFile.Add("echo !");
 				}
 		
-				// Unlike the browser line, the hide flag comes from the settings here, and the
-				// time is passed as it is, without multiplying by 1000.
-				tempStartFile.Add(cmdStartCscript+toolsScript1+" \"\"\""+Settings.LanverexDotNetAppDir+cmdParameter+"\"\"\" "+Settings.getTabPage9LanverexDotHideStartup()+" "+Settings.getTabPage9LanverexDotTime());
+				// Unlike the browser line, the hide flag comes from the settings here; the delay is
+				// passed in milliseconds, as start.vbs expects.
+				tempStartFile.Add(cmdStartCscript+toolsScript1+" \"\"\""+Settings.LanverexDotNetAppDir+cmdParameter+"\"\"\" "+Settings.getTabPage9LanverexDotHideStartup()+" "+Settings.getTabPage9LanverexDotTime()*1000);
 				tempStartFile.Add(newFunktinCMD);
 				tempStartFile.Add(ReturnCMD);
 				
@@ -474,10 +476,10 @@ namespace WebPanelConfigXP
 
 
 		/// <summary>
-		/// Overwrites the file in the system default ANSI code page. Any error is swallowed, so a
-		/// failed write is silent and the following File.Copy then copies whatever file is present.
+		/// Overwrites the file in the system default ANSI code page. A failed write is shown to the
+		/// user and returns false, so no backup is copied from it.
 		/// </summary>
-		private void ArraylistToText(ArrayList AL,string Pfad)
+		private bool ArraylistToText(ArrayList AL,string Pfad)
 		{
 			try
 			{
@@ -492,8 +494,10 @@ namespace WebPanelConfigXP
 			}
 			catch
 			{
+				MessageBox.Show("Error \n"+Pfad,"Error / Fehler",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return false;
 			}
-
+			return true;
 
 		}
 
@@ -557,17 +561,21 @@ namespace WebPanelConfigXP
 			
 					if(DR==DialogResult.Yes)
 					{
-						ArraylistToText(tempStartFile,Settings.StartUpPath+AutoStartFile);
-						// The backup is a copy of what was just written. It is the reference used
-						// to detect an external edit on the next run.
-						System.IO.File.Copy(Settings.StartUpPath+AutoStartFile,ApplicationPath+toolsDir+StartBackUp,true);
+						if(ArraylistToText(tempStartFile,Settings.StartUpPath+AutoStartFile))
+						{
+							// The backup is a copy of what was just written. It is the reference used
+							// to detect an external edit on the next run.
+							System.IO.File.Copy(Settings.StartUpPath+AutoStartFile,ApplicationPath+toolsDir+StartBackUp,true);
+						}
 					}
 				}
 			}
 			else
 			{
-				ArraylistToText(tempStartFile,Settings.StartUpPath+AutoStartFile);
-				System.IO.File.Copy(Settings.StartUpPath+AutoStartFile,ApplicationPath+toolsDir+StartBackUp,true);
+				if(ArraylistToText(tempStartFile,Settings.StartUpPath+AutoStartFile))
+				{
+					System.IO.File.Copy(Settings.StartUpPath+AutoStartFile,ApplicationPath+toolsDir+StartBackUp,true);
+				}
 			}
 		}
 		/// <summary>

@@ -49,21 +49,21 @@ namespace WebPanelConfigXP
             this.StartFile.loadSettingHandel(this.Settings);
             this.StartFile.setFile();
             // The worker runs on its own thread so the caller returns at once. The version key is
-            // written on the calling thread before the worker starts.
+            // written and the progress window shown on the calling thread, which owns that window;
+            // the worker reaches it only through Invoke.
             Thread Worker = new Thread(new ThreadStart(this.worker));
             SetConfiguratorVersion();
+            FormState.Show();
+            FormState.Visible = true;
             Worker.Start();
         }
         private void worker()
         {
-            FormState.Show();
-            FormState.Visible = true;
             // Taskbar lock and hide run first, before any worker thread starts. Hiding kills
             // explorer.exe, and the shell is only started again after both thread batches have
             // finished.
             LockTaskbar();
             HideTaskbar();
-            System.Threading.ThreadState state;
             System.Threading.ThreadState stateFirst;
             System.Threading.ThreadState stateSecond;
             System.Threading.ThreadState stateThird;
@@ -82,9 +82,8 @@ namespace WebPanelConfigXP
             Thread.Sleep(1);
             setEth1Thread.Start();
             Thread.Sleep(1);
-            // Each pass overwrites state with stateSecond and then stateThird, so this loop ends
-            // once the Eth1 thread has stopped. The autostart and Eth0 threads may still be
-            // running when the second batch starts.
+            // The loop ends only when all three threads have stopped, so the second batch starts
+            // after the whole first one.
             do
             {
                 stateFirst = setAutostartThread.ThreadState;
@@ -102,20 +101,14 @@ namespace WebPanelConfigXP
                 {
                     FormState.setSatusInt(3, "setEth1Settings");
                 }
-                // The three assignments in a row leave only stateThird in effect. The earlier two
-                // do not feed into the loop condition.
-                state = stateFirst;
-                state = stateSecond;
-                state = stateThird;
-            } while (state.ToString() != "Stopped");
+            } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
             setLanguageThread.Start();
             Thread.Sleep(1);
             setVNCTreadThread.Start();
             Thread.Sleep(1);
             setClephaTreadThread.Start();
             Thread.Sleep(1);
-            // As in the first loop, only the last assignment counts, so this wait ends when the
-            // browser thread stops, whatever the state of the other two.
+            // As in the first loop, this wait ends when all three threads have stopped.
             do
             {
                 stateFirst = setLanguageThread.ThreadState;
@@ -131,14 +124,9 @@ namespace WebPanelConfigXP
                 stateThird = setClephaTreadThread.ThreadState;
                 if (stateThird.ToString() == "Stopped")
                 {
-                    // Slot 6 reports the browser thread, but it is labelled with the VNC method
-                    // name, so the status window shows that name twice.
-                    FormState.setSatusInt(6, "setVNCAutostart");
+                    FormState.setSatusInt(6, "setActivBrowserToAutoSatrt");
                 }
-                state = stateFirst;
-                state = stateSecond;
-                state = stateThird;
-            } while (state.ToString() != "Stopped");
+            } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
             // Explorer is started again only if GenerelHideTaskbar killed it. The flag is cleared
             // so a later run does not start a second shell.
             if (ExplorerRestart)
@@ -146,8 +134,11 @@ namespace WebPanelConfigXP
                 Process.Start("C:\\Windows\\explorer.exe");
                 ExplorerRestart = false;
             }
-            FormState.Visible = false;
-            FormState.Hide();
+            FormState.Invoke((MethodInvoker)delegate
+            {
+                FormState.Visible = false;
+                FormState.Hide();
+            });
             // The restart prompt always appears, even when no step has set the restart field.
             Restart();
         }
@@ -720,10 +711,8 @@ namespace WebPanelConfigXP
         [System.Runtime.InteropServices.DllImport("USER32.DLL")]
         public static extern bool SetForegroundWindow(IntPtr hWnd);
         /// <summary>
-        /// The method returns the outcome for the last IP-enabled adapter it checked, not for the
-        /// matching one. Every later non-matching adapter resets the result to false, so a
-        /// successful change can still report false and trigger the retry and the registry
-        /// fallback.
+        /// The method returns the outcome for the matching adapter: true only when all three WMI
+        /// calls return 0 or 1 (done, or done after a restart).
         /// </summary>
         private bool setIP(string IPAddress, string SubnetMask, string Gateway, string DNS1, string DNS2, string LanInterface, int GatewayCostMetric)
         {
@@ -756,14 +745,17 @@ namespace WebPanelConfigXP
                         // Both DNS entries are always passed. An empty DNS2 still goes in as a
                         // second element.
                         newDNS["DNSServerSearchOrder"] = new string[] { DNS1, DNS2 };
-                        // The return values of the three WMI calls are not checked. A nonzero WMI
-                        // return code still counts as success, and only exceptions count as
-                        // failure.
+                        // WMI reports a refused value, such as an invalid mask, by a return code
+                        // above 1, not by an exception.
                         result = mo.InvokeMethod("EnableStatic", newIP, null);
+                        uint ReturnValue = Convert.ToUInt32(result["ReturnValue"]);
                         result = mo.InvokeMethod("SetGateways", newMetric, null);
+                        ReturnValue = Math.Max(ReturnValue, Convert.ToUInt32(result["ReturnValue"]));
                         newGateway = mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
-                        MessagStateBuilder(LanInterface, " successfully changed to " + IPAddress.ToString());
-                        returnbool = true;
+                        ReturnValue = Math.Max(ReturnValue, Convert.ToUInt32(newGateway["ReturnValue"]));
+                        returnbool = ReturnValue <= 1;
+                        MessagStateBuilder(LanInterface, returnbool ? " successfully changed to " + IPAddress.ToString() : " Can not changed to System Failure ( not done ) " + IPAddress.ToString());
+                        break;
                     }
                     else
                     {
@@ -927,14 +919,18 @@ namespace WebPanelConfigXP
             }
         }
         /// <summary>
-        /// The same StateMSG instance is added every time, so every entry in StatusHandel points to
-        /// one object. All entries show the last message.
+        /// Each message is a new StateMSG, so every entry in StatusHandel keeps its own text. The
+        /// worker's threads report at the same time, so the list is locked.
         /// </summary>
         private void MessagStateBuilder(string ApplicationName, string Description)
         {
-            StateMSG.Proccess = ApplicationName;
-            StateMSG.StateString = Description;
-            StatusHandel.Add(StateMSG);
+            lock (StatusHandel)
+            {
+                StateMSG = new StatusHandelOBJ();
+                StateMSG.Proccess = ApplicationName;
+                StateMSG.StateString = Description;
+                StatusHandel.Add(StateMSG);
+            }
         }
         private void WindowHandelAppletViewer(string Proccess, string Titel)
         {
@@ -1008,9 +1004,13 @@ namespace WebPanelConfigXP
             // state: 1 shows the taskbar and 2 hides it. The blob must be at least 9 bytes long,
             // or the write throws.
             Microsoft.Win32.RegistryKey REG_CurrentUserWIN_explorer = RegKeyBuilderCurrentUser("Software", "Microsoft", "Windows", "CurrentVersion", "Explorer", "StuckRects2");
-            // getRegKey returns null if the value is missing or is not binary. The indexing that
-            // follows would then throw on this worker thread.
+            // getRegKey returns null if the value is missing or is not binary; then there is no
+            // auto-hide state to change, and the error is already logged.
             b = getRegKey("Settings", REG_CurrentUserWIN_explorer);
+            if (b == null)
+            {
+                return;
+            }
             byte HideTaskBar = 2;
             byte VisibleTaskBar = 1;
             // taskbarStartValue is declared but never used.

@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml;
 using Xunit;
 
@@ -25,6 +28,34 @@ namespace WebPanelConfigXP.Tests
             return node == null ? null : node.InnerText;
         }
 
+        /// <summary>The actor's status messages, each as step and outcome.</summary>
+        static string[] Statuses(class_Actor actor)
+        {
+            return actor.StatusHandel.Cast<StatusHandelOBJ>().Select(s => s.Proccess + s.StateString).ToArray();
+        }
+
+        [Fact]
+        public void ApplyRunsThroughToTheRestartQuestion()
+        {
+            using (Form1 form = Ui.OpenForm1())
+            {
+                class_DB_Settings settings = Ui.Get<class_DB_Settings>(form, "SettingHandel");
+                settings.setTabPAge10VncState(true);
+                // ButtonApply_Click's actor, with the batch file's backup beside it in a folder of its own.
+                class_Actor actor = Actor(settings);
+                actor.GetType().GetField("StartFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(actor, Ui.StartFile(settings, Ui.TempDir()));
+                Actor_GUI progress = null;
+                Ui.Answering(DialogResult.No, actor.setNewSettings, asked =>
+                {
+                    progress = progress ?? Application.OpenForms.OfType<Actor_GUI>().FirstOrDefault(f => f.Visible);
+                    return asked.Contains(settings.RestartMessage) && progress != null && !progress.Visible;
+                });
+                // The progress window belongs to the window's own thread, though the worker updates it.
+                Assert.False(progress.InvokeRequired);
+                Assert.Equal("Running", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));
+            }
+        }
+
         [Fact]
         public void BatchFileStartsTheChosenBrowser()
         {
@@ -46,6 +77,12 @@ namespace WebPanelConfigXP.Tests
             settings.setTabPage5ActivBrowser("AppletViewer");
             lines = Ui.BatchFile(settings, Ui.TempDir());
             Assert.DoesNotContain(lines, l => l.StartsWith("Cscript"));
+
+            string dir = Ui.TempDir();
+            FileHandel file = Ui.StartFile(settings, dir);
+            settings.StartUpPath = dir + "/missing";
+            Assert.Equal(new[] { "Error \n" + dir + "/missing\\WebPanelConfig.bat" }, Ui.Answering(DialogResult.OK, file.setFile));
+            Assert.False(File.Exists(dir + "/tools/WebPanelConfigBackUp.bat"));
         }
 
         [Fact]
@@ -64,6 +101,7 @@ namespace WebPanelConfigXP.Tests
             Ui.Call(actor, "setVNCAutostart");
             Assert.Equal("Disabled", Row("/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
             Assert.Equal("Stopped", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));
+            Assert.Equal(new[] { "uvnc_service StartService Automatic successful ", "uvnc_service StopService Disabled successful " }, Statuses(actor));
         }
 
         [Fact]
@@ -104,6 +142,14 @@ namespace WebPanelConfigXP.Tests
             Assert.Equal("10.0.0.1", Row(row + "DefaultIPGateway"));
             Assert.Equal("10.0.0.3", Row(row + "DNSServerSearchOrder[2]"));
             Assert.Equal("false", Row(row + "DHCPEnabled"));
+            Assert.Equal(new[] { settings.DescriptionETH0 + " successfully changed to 10.0.0.10" }, Statuses(actor));
+
+            // WMI refuses a mask that is not ones followed by zeros and keeps the old one.
+            settings.setTabPage4Lan1SubNetMask("255.0.255.0");
+            Ui.Call(actor, "setEth0Settings");
+            Assert.Equal("255.255.255.0", Row(row + "SubnetMask"));
+            Assert.Contains(settings.DescriptionETH0 + " Can not changed to System Failure ( not done ) 10.0.0.10", Statuses(actor));
+            Assert.Single(Statuses(actor), s => s.Contains("successfully changed"));
 
             settings.setTabPage4_Lan1_DHCP(true);
             Ui.Call(actor, "setEth0Settings");

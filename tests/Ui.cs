@@ -1,8 +1,11 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,17 +37,61 @@ namespace WebPanelConfigXP.Tests
             Call(owner, handler, owner, EventArgs.Empty);
         }
 
-        /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
-        public static string[] BatchFile(class_DB_Settings settings, string dir)
+        /// <summary>Apply's writer of the start-up batch file, for dir and its tools folder.</summary>
+        public static FileHandel StartFile(class_DB_Settings settings, string dir)
         {
             Directory.CreateDirectory(Path.Combine(dir, "tools"));
             settings.StartUpPath = dir;
             FileHandel file = new FileHandel();
             file.GetType().GetField("ApplicationPath", All).SetValue(file, dir);
             file.loadSettingHandel(settings);
-            file.setFile();
+            return file;
+        }
+
+        /// <summary>The start-up batch file as Apply writes it, into dir and its tools folder.</summary>
+        public static string[] BatchFile(class_DB_Settings settings, string dir)
+        {
+            StartFile(settings, dir).setFile();
             Assert.Equal(File.ReadAllText(dir + "/WebPanelConfig.bat"), File.ReadAllText(dir + "/tools/WebPanelConfigBackUp.bat"));
             return File.ReadAllLines(dir + "/WebPanelConfig.bat");
+        }
+
+        /// <summary>
+        /// Runs action, then keeps this thread's messages going until done holds; every modal
+        /// window that opens meanwhile (a message box, a colour or file dialog), on this thread or
+        /// another, is answered with answer. Gives the texts of those windows.
+        /// </summary>
+        public static List<string> Answering(DialogResult answer, Action action, Func<List<string>, bool> done = null)
+        {
+            List<string> texts = new List<string>();
+            // Mono's X11 driver races when windows of two threads see the pointer enter and leave
+            // at once, so it waits in a corner, away from the windows, which open centred.
+            Cursor.Position = new System.Drawing.Point(0, 0);
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form[] forms = new Form[Application.OpenForms.Count];
+                    ((ICollection)Application.OpenForms).CopyTo(forms, 0);
+                    foreach (Form window in forms)
+                        if (window.Visible && window.Modal && window.Tag == null)
+                        {
+                            window.Tag = answer;
+                            FieldInfo text = window.GetType().GetField("msgbox_text", All);
+                            texts.Add(text == null ? window.Text : (string)text.GetValue(window));
+                            window.BeginInvoke((MethodInvoker)delegate { window.DialogResult = answer; window.Close(); window.Tag = null; });
+                        }
+                };
+                timer.Start();
+                action();
+                for (int i = 0; done != null && !done(texts); i++)
+                {
+                    Assert.True(i < 3000, "Still waiting; windows answered: " + string.Join(" / ", texts));
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+            }
+            return texts;
         }
 
         public static string TempDir()

@@ -2,7 +2,8 @@
 // provide: a small System.Management with only the members the configurator calls. The machine
 // state is one XML file, named by the environment variable WMI_STANDIN_FILE, else wmi.xml beside
 // this assembly (seeded from stubs/System.Management/wmi.xml). Each row is an element named after
-// its WMI class; the methods change the rows and save the file.
+// its WMI class; the methods change the rows and save the file. Addresses that WMI refuses (an
+// invalid IP address, subnet mask or gateway) get its return code and change nothing.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -120,6 +121,9 @@ namespace System.Management
 
         public ManagementBaseObject InvokeMethod(string methodName, ManagementBaseObject inParameters, InvokeMethodOptions options)
         {
+            ManagementBaseObject result = new ManagementBaseObject();
+            result["ReturnValue"] = Refused(methodName, inParameters);
+            if ((uint)result["ReturnValue"] != 0) return result;
             lock (Store.Lock)
             {
                 XmlDocument doc = Store.Load();
@@ -152,9 +156,40 @@ namespace System.Management
                 }
                 Store.Save(doc);
             }
-            ManagementBaseObject result = new ManagementBaseObject();
-            result["ReturnValue"] = 0u;
             return result;
+        }
+
+        /// <summary>
+        /// WMI's return code for addresses it refuses, which it leaves unapplied: 66 an invalid
+        /// subnet mask, 70 an invalid IP address, 71 an invalid gateway; 0 when all are taken.
+        /// </summary>
+        private static uint Refused(string methodName, ManagementBaseObject parameters)
+        {
+            switch (methodName)
+            {
+                case "EnableStatic":
+                    if (!Addresses(parameters["IPAddress"], false)) return 70;
+                    return Addresses(parameters["SubnetMask"], true) ? 0u : 66;
+                case "SetGateways":
+                    return Addresses(parameters["DefaultIPGateway"], false) ? 0u : 71;
+                case "SetDNSServerSearchOrder":
+                    return parameters["DNSServerSearchOrder"] == null || Addresses(parameters["DNSServerSearchOrder"], false) ? 0u : 70;
+            }
+            return 0;
+        }
+
+        /// <summary>Dotted IPv4 addresses; a mask must also be ones followed by zeros.</summary>
+        private static bool Addresses(object values, bool mask)
+        {
+            foreach (string value in (string[])values)
+            {
+                System.Net.IPAddress address;
+                if (value == null || value.Split('.').Length != 4 || !System.Net.IPAddress.TryParse(value, out address)) return false;
+                byte[] b = address.GetAddressBytes();
+                uint inverse = ~(uint)(b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3]);
+                if (mask && (inverse == uint.MaxValue || (inverse & (inverse + 1)) != 0)) return false;
+            }
+            return true;
         }
 
         public object InvokeMethod(string methodName, object[] args)
