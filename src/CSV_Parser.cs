@@ -71,7 +71,7 @@ namespace WebPanelConfigXP
 			try 
 			{
 				// Lines are decoded as ASCII, so any byte above 127 becomes '?'. A read failure is
-				// swallowed, and the lines read before it stay in Cache.
+				// recorded in Error, and the lines read before it stay in Cache.
 				System.IO.StreamReader reader = new System.IO.StreamReader(FilePath,System.Text.Encoding.ASCII);
 				do 
 				{	
@@ -85,9 +85,9 @@ namespace WebPanelConfigXP
 				}while(LineIn!=null);
 				reader.Close();
 			} 
-			catch(System.Exception) 
+			catch(System.Exception e) 
 			{
-				
+				Error.Add("File read error "+e.ToString());
 			} 
 		}
 

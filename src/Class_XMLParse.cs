@@ -116,9 +116,10 @@ internal class Class_XMLParse
 	}	
 	
     public void XMLReader(string XMLFilePath){
+		XmlTextReader XMLReader = null;
 		try{
 			if (File.Exists(XMLFilePath)){
-				XmlTextReader XMLReader = new XmlTextReader(XMLFilePath); 
+				XMLReader = new XmlTextReader(XMLFilePath); 
 				// No resolver, so external DTDs and entities are not fetched while reading.
 				XMLReader.XmlResolver = null;
 				// Without this, the whitespace between indented tags would come back as nodes of
@@ -162,6 +163,7 @@ internal class Class_XMLParse
 			}
 		}catch (XmlException e){ 
 			Error.Add("Error XmlFileReader"+e.ToString()); 
+			XMLReader.Close();
 		} 
 		
 	}//End
@@ -190,7 +192,9 @@ internal class Class_XMLParse
 						}else{
 							XMLWriter.WriteElementString(itemToWrite.XMLElement, itemToWrite.XMLElementValue);
 						}
-					}catch{}					
+					}catch (Exception e){
+						Error.Add("Error XmlFileWriter "+itemToWrite.XMLElement+" "+e.ToString());
+					}					
 				}
 				XMLWriter.WriteEndDocument(); 
 				XMLWriter.Close(); 

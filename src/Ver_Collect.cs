@@ -125,8 +125,9 @@ namespace WebPanelConfigXP
 		}
 
 		/// <summary>
-		/// Same rules as the CurrentUser builder, but under HKLM and limited to five path parts.
-		/// Writable access to HKLM normally needs elevation; without it the result is null.
+		/// Same rules as the CurrentUser builder, but under HKLM and limited to five path parts, and
+		/// the last key opens read-only: the versions are only read, and writable access to HKLM
+		/// would need elevation.
 		/// </summary>
 		private Microsoft.Win32.RegistryKey RegKeyBuilderLocalMachine(
 																		string IRH_Key0,
@@ -140,25 +141,25 @@ namespace WebPanelConfigXP
 			{
 				if(IRH_Key1=="")
 				{
-					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0,true));
+					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0));
 				}
 				
 				if(IRH_Key2=="")
 				{
-					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1,true));
+					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1));
 				}
 					
 				if(IRH_Key3=="")
 				{
-					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2,true));
+					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2));
 				}
 				
 				if(IRH_Key4=="")
 				{
-					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2).OpenSubKey(IRH_Key3,true));
+					return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2).OpenSubKey(IRH_Key3));
 				}
 				
-				return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2).OpenSubKey(IRH_Key3).OpenSubKey(IRH_Key4,true));
+				return(Microsoft.Win32.Registry.LocalMachine.OpenSubKey(IRH_Key0).OpenSubKey(IRH_Key1).OpenSubKey(IRH_Key2).OpenSubKey(IRH_Key3).OpenSubKey(IRH_Key4));
 			}
 			catch(System.Exception ec)
 			{
@@ -361,9 +362,9 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private Microsoft.Win32.RegistryKey getRegKeyByArray(string[] KEY)
 		{
-			// This writable HKLM\SOFTWARE handle is returned as is when KEY[0] names neither of
-			// the two hives checked below.
-			Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE",true);
+			// This read-only HKLM\SOFTWARE handle is returned as is when KEY[0] names neither of
+			// the two hives checked below. Reading needs no write access.
+			Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE");
 			
 			int i = 1;
 			if(KEY[0] == "HKEY_LOCAL_MACHINE")

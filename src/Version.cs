@@ -45,7 +45,7 @@ namespace WebPanelConfigXP
         
         ///Titel
 		public void setTitel(string Titel){
-			this.Name = Titel;
+			this.Text = Titel;
 		}
 
         ///Ver_Label_1

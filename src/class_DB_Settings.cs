@@ -951,7 +951,7 @@ namespace WebPanelConfigXP
 
                     if(TabPage5WebVisuURL == "null")
                     {
-                        TabPage5WebVisuURL = "http://localhost/";
+                        this.TabPage5WebVisuURL = new Uri("http://localhost/");
                     }
                 }
 
@@ -1327,8 +1327,8 @@ namespace WebPanelConfigXP
 
                 public void setTabPage6SizeImgMem(int TabPage6SizeImgMem)
                 {
-                    // On this check the value is rounded and stored.
-                    if(TabPage6SizeImgMem <= 40960 || TabPage6SizeImgMem >= 32)
+                    // Only a size from 32 to 40960 is rounded and stored; any other keeps the old size.
+                    if(TabPage6SizeImgMem <= 40960 && TabPage6SizeImgMem >= 32)
                     {
                         // Integer division followed by multiplication rounds down to a multiple of
                         // 32. For example 2000 / 32 = 62, and 62 * 32 = 1984.
@@ -2189,6 +2189,18 @@ namespace WebPanelConfigXP
                             }
                         }
 
+                        if(path.StartsWith("Settings/" + nav + "/" + page + "/" + "LanverexDotHideStartup"))
+                        {
+                            try
+                            {
+                                this.setTabPage9LanverexDotHideStartup(Convert.ToInt32(value));
+                            }
+                            catch(Exception e)
+                            {
+                                Error.Add("Funktion getSettings --> " + e.ToString() + " , --> , " + value);
+                            }
+                        }
+
                         nav = "GUI";
                         page = "TabPage10";
 
@@ -2657,6 +2669,7 @@ namespace WebPanelConfigXP
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage9", "");
                         WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotNetState", System.Convert.ToString(TabPage9LanverexDotNetState));
                         WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotTime", System.Convert.ToString(TabPage9LanverexDotTime));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotHideStartup", System.Convert.ToString(TabPage9LanverexDotHideStartup));
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage10", "");

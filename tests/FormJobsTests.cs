@@ -106,6 +106,7 @@ namespace WebPanelConfigXP.Tests
                 Ui.Fire(form, "Ver_Info_Button_Click");
                 Version window = Ui.Get<Version>(form, "VersionsWindow");
                 Assert.True(window.Visible);
+                Assert.Equal("Versions", window.Text);
                 Assert.Equal("6.0.240", Ui.Get<Label>(window, "label_JVM").Text);
                 Assert.Equal("No valid version found", Ui.Get<Label>(window, "label_LanverexDotNet").Text);
                 window.Hide();

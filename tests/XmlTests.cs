@@ -53,6 +53,7 @@ namespace WebPanelConfigXP.Tests
             saved.setTabPAge10VncState(true);
             saved.setDefaultLanguage("german");
             saved.setTabPage9LanverexDotTime(30);
+            saved.setTabPage9LanverexDotHideStartup(0);
             saved.Langu2HTML = "[fr].html";
             saved.setSettings(file);
 
@@ -68,6 +69,7 @@ namespace WebPanelConfigXP.Tests
             Assert.True(read.getTabPAge10VncState());
             Assert.Equal("german", read.getDefaultLanguage());
             Assert.Equal(30, read.getTabPage9LanverexDotTime());
+            Assert.Equal(0, read.getTabPage9LanverexDotHideStartup());
             Assert.Equal("[fr].html", read.Langu2HTML);
         }
 
