@@ -62,8 +62,8 @@ namespace WebPanelConfigXP
 		private System.ComponentModel.IContainer components = null;
 
 		/// <summary>
-		/// Set to "1" or "0" by the activation checkbox handler; the value stored on OK comes from
-		/// slot 0 of VarloadingMSG, not from this field.
+		/// Set to "1" or "0" by the activation checkbox handler, which copies it into slot 0 of
+		/// VarloadingMSG; OK stores that slot.
 		/// </summary>
 		private string enable = "0";
 		private string MicroBrowserDir = "";
@@ -72,8 +72,8 @@ namespace WebPanelConfigXP
 		/// text with position and size, "2" text box hidden), 2 message text, 3 to 6 X, Y, width,
 		/// height, 7 to 9 background red, green, blue, 10 to 12 foreground red, green, blue.
 		/// </summary>
-		private string[] VarloadingMSG=new string[12];
-		private string[] VarloadingMSGBackUp=new string[12];
+		private string[] VarloadingMSG=new string[13];
+		private string[] VarloadingMSGBackUp=new string[13];
 		private class_DB_Settings SettingHandel=new class_DB_Settings();
 		public ErrorMSG()
 		{
@@ -84,7 +84,8 @@ namespace WebPanelConfigXP
 		}
 
 		/// <summary>
-		/// Loads the stored error message settings and fills the controls. setValues must run
+		/// Loads the stored error message settings and fills the controls; they come from the
+		/// getter, which also has slots when no uBrowser.xml was read. setValues must run
 		/// before setColers so the trackbars and text boxes hold the stored numbers when the
 		/// preview is drawn.
 		/// </summary>
@@ -92,7 +93,7 @@ namespace WebPanelConfigXP
 		{
 			InitializeComponent();
 			this.SettingHandel=SettingHandel;
-			VarloadingMSG=SettingHandel.MB_Error_MSG;
+			VarloadingMSG=SettingHandel.getUBrowserEMSG();
 			VarloadingMSGBackUp=SettingHandel.MB_Error_MSG;
 			MicroBrowserDir=SettingHandel.MicroBrowserAppDir;
 			setValues();
@@ -105,7 +106,7 @@ namespace WebPanelConfigXP
 		/// </summary>
 		public void loadSettingHandel(class_DB_Settings SettingHandel){
 			this.SettingHandel=SettingHandel;
-			VarloadingMSG=SettingHandel.MB_Error_MSG;
+			VarloadingMSG=SettingHandel.getUBrowserEMSG();
 			VarloadingMSGBackUp=SettingHandel.MB_Error_MSG;
 			MicroBrowserDir=SettingHandel.MicroBrowserAppDir;
 			setValues();
@@ -673,7 +674,9 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_Color_FG_Click(object sender, System.EventArgs e)
 		{
-			colorDialog1.ShowDialog ();
+			if (colorDialog1.ShowDialog () != DialogResult.OK) {
+				return;
+			}
 			Color collor = new Color();
 			collor = colorDialog1.Color;
 			VarloadingMSG[10]= Convert.ToString (collor.R);
@@ -688,7 +691,9 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_Color_BG_Click(object sender, System.EventArgs e)
 		{
-			colorDialog1.ShowDialog ();
+			if (colorDialog1.ShowDialog () != DialogResult.OK) {
+				return;
+			}
 			Color collor = new Color();
 			collor = colorDialog1.Color;
 			VarloadingMSG[7] = Convert.ToString (collor.R);
@@ -714,19 +719,20 @@ namespace WebPanelConfigXP
 		}
 
 		/// <summary>
-		/// The typed text is stored in the slot before it is converted. Setting a trackbar Value
-		/// outside 0 to 255 or converting non-numeric text throws, and the empty catch leaves the
-		/// slot holding the typed text while the slider keeps its old position.
+		/// The typed text is converted and set on the slider first, and stored in the slot only
+		/// when that works. Text outside 0 to 255 or non-numeric text throws, and the catch puts the
+		/// stored value back into the box.
 		/// </summary>
 		private void Bfgnd_TextB_Red_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bfgnd_TB_Red.Value = Convert.ToInt32(Bfgnd_TextB_Red.Text);
 				VarloadingMSG[10]=Convert.ToString(Bfgnd_TextB_Red.Text);
-				Bfgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[10]);
 				setColers();
 
 			}
 			catch{
+				Bfgnd_TextB_Red.Text=VarloadingMSG[10];
 			}
 		}
 
@@ -745,11 +751,12 @@ namespace WebPanelConfigXP
 		private void Bfgnd_TextB_Green_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bfgnd_TB_Green.Value = Convert.ToInt32(Bfgnd_TextB_Green.Text);
 				VarloadingMSG[11]=Convert.ToString(Bfgnd_TextB_Green.Text);
-				Bfgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[11]);
 				setColers();
 			}
 			catch{
+				Bfgnd_TextB_Green.Text=VarloadingMSG[11];
 			}
 		}
 
@@ -767,11 +774,12 @@ namespace WebPanelConfigXP
 		private void Bfgnd_TextB_Blue_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bfgnd_TB_Blue.Value = Convert.ToInt32(Bfgnd_TextB_Blue.Text);
 				VarloadingMSG[12]=Convert.ToString(Bfgnd_TextB_Blue.Text);
-				Bfgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[12]);
 				setColers();
 			}
 			catch{
+				Bfgnd_TextB_Blue.Text=VarloadingMSG[12];
 			}
 		}
 
@@ -790,11 +798,12 @@ namespace WebPanelConfigXP
 		private void Bbgnd_TextB_Red_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bbgnd_TB_Red.Value = Convert.ToInt32(Bbgnd_TextB_Red.Text);
 				VarloadingMSG[7]=Convert.ToString(Bbgnd_TextB_Red.Text);
-				Bbgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[7]);
 				setColers();
 			}
 			catch{
+				Bbgnd_TextB_Red.Text=VarloadingMSG[7];
 			}
 		}
 
@@ -813,11 +822,12 @@ namespace WebPanelConfigXP
 		private void Bbgnd_TextB_Green_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bbgnd_TB_Green.Value = Convert.ToInt32(Bbgnd_TextB_Green.Text);
 				VarloadingMSG[8]=Convert.ToString(Bbgnd_TextB_Green.Text);
-				Bbgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[8]);
 				setColers();
 			}
 			catch{
+				Bbgnd_TextB_Green.Text=VarloadingMSG[8];
 			}
 		}
 
@@ -836,11 +846,12 @@ namespace WebPanelConfigXP
 		private void Bbgnd_TextB_Blue_Leave(object sender, System.EventArgs e)
 		{
 			try{
+				Bbgnd_TB_Blue.Value = Convert.ToInt32(Bbgnd_TextB_Blue.Text);
 				VarloadingMSG[9]=Convert.ToString(Bbgnd_TextB_Blue.Text);
-				Bbgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[9]);
 				setColers();
 			}
 			catch{
+				Bbgnd_TextB_Blue.Text=VarloadingMSG[9];
 			}
 		}
 
@@ -940,6 +951,7 @@ namespace WebPanelConfigXP
 				enable = "0";
 				MB_Disabled_all(true);
 			}
+			VarloadingMSG[0] = enable;
 		}
 
 		private void MB_GB_MM_File_S_Click(object sender, System.EventArgs e)
@@ -948,13 +960,14 @@ namespace WebPanelConfigXP
 
 		/// <summary>
 		/// CheckedChanged also fires when a radio button is unchecked, so each of these handlers
-		/// can run on either transition of its button.
+		/// acts only when its button is checked.
 		/// </summary>
 		private void MB_GB_MM_TPAS_CheckedChanged(object sender, System.EventArgs e)
 		{
-
-			VarloadingMSG[1]="1";
-			MB_ChangeInput();
+			if (MB_GB_MM_TPAS.Checked) {
+				VarloadingMSG[1]="1";
+				MB_ChangeInput();
+			}
 		}
 
 		/// <summary>
@@ -962,8 +975,10 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_MM_align_CheckedChanged(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[1]="0";
-			MB_ChangeInput();
+			if (MB_GB_MM_align.Checked) {
+				VarloadingMSG[1]="0";
+				MB_ChangeInput();
+			}
 		}
 
 		/// <summary>
@@ -1018,6 +1033,8 @@ namespace WebPanelConfigXP
 		private void setValues(){
 			if (VarloadingMSG[0]=="0"){
 				MB_GB_All_set_activ.Checked=false;
+				// An already unchecked box raises no event, so the inputs are disabled here too.
+				MB_Disabled_all(true);
 			} else {
 				MB_GB_All_set_activ.Checked=true;
 			}

@@ -190,7 +190,8 @@ namespace WebPanelConfigXP
 				// The numbered entries are read separately, so each can be translated on its own.
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerAutoS1")) TabPage11SEnerAutoS1.Text = temp_value;
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerAutoS2")) TabPage11SEnerAutoS2.Text = temp_value;
-				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerSett")) TabPage11SEnerSett.Text = temp_value;
+				// TabPage11SEnerSett is a prefix of the Sett2 keys, so it must match a whole segment.
+				if ((temp_path+"/").StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerSett/")) TabPage11SEnerSett.Text = temp_value;
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerFile_B")) TabPage11SEnerFile_B.Text = temp_value;
                 if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/TabPage11SEnerFile_SM")) TabPage11SEnerFile_SM.Text = temp_value;
                 // File_1_SM to File_5_SM are separate keys; none of them is a prefix of File_SM,
@@ -222,7 +223,8 @@ namespace WebPanelConfigXP
 				// than set on a control here.
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_Allgemein")) MB_LoadingWindow.setLangu_MB_GB_Allgemein(temp_value);
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_All_set_activ")) MB_LoadingWindow.setLangu_MB_GB_All_set_activ(temp_value);
-				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_Color")) MB_LoadingWindow.setLangu_MB_GB_Color(temp_value);
+				// MB_GB_Color is a prefix of the _FG and _BG keys, so it must match a whole segment.
+				if ((temp_path+"/").StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_Color/")) MB_LoadingWindow.setLangu_MB_GB_Color(temp_value);
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_Color_FG")) MB_LoadingWindow.setLangu_MB_GB_Color_FG(temp_value);
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_Color_BG")) MB_LoadingWindow.setLangu_MB_GB_Color_BG(temp_value);
 				if (temp_path.StartsWith("Language/"+Text_language+"/"+Seite+"/MB_GB_MessMode")) MB_LoadingWindow.setLangu_MB_GB_MessMode(temp_value);

@@ -18,8 +18,8 @@ namespace WebPanelConfigXP
         private string enable = "0";
         private string MicroBrowserDir = "";
 
-        private string[] VarloadingMSG = new string[12];
-        private string[] VarloadingMSGBackUp = new string[12];
+        private string[] VarloadingMSG = new string[13];
+        private string[] VarloadingMSGBackUp = new string[13];
 
         // Errors
         private ArrayList ErrorCatcher = new ArrayList();
@@ -680,7 +680,8 @@ namespace WebPanelConfigXP
             // Setting Handel
             this.SettingHandel = SettingHandel;
 
-            VarloadingMSG = SettingHandel.MB_loading_MSG;
+            // The getter also has slots when no uBrowser.xml was read.
+            VarloadingMSG = SettingHandel.getUBrowserLMSG();
             VarloadingMSGBackUp = VarloadingMSG;
 
             // Microbrowser Dir
@@ -695,7 +696,10 @@ namespace WebPanelConfigXP
 
         private void MB_GB_Color_FG_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
+            if (colorDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             Color TColor = new Color();
             TColor = colorDialog1.Color;
@@ -708,7 +712,10 @@ namespace WebPanelConfigXP
 
         private void MB_GB_Color_BG_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
+            if (colorDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             Color TColor = new Color();
             TColor = colorDialog1.Color;
@@ -736,12 +743,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bfgnd_TB_Red.Value = Convert.ToInt32(Bfgnd_TextB_Red.Text);
                 VarloadingMSG[10] = Convert.ToString(Bfgnd_TextB_Red.Text);
-                Bfgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[10]);
                 setColers();
             }
             catch
             {
+                Bfgnd_TextB_Red.Text = VarloadingMSG[10];
             }
         }
 
@@ -762,12 +772,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bfgnd_TB_Green.Value = Convert.ToInt32(Bfgnd_TextB_Green.Text);
                 VarloadingMSG[11] = Convert.ToString(Bfgnd_TextB_Green.Text);
-                Bfgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[11]);
                 setColers();
             }
             catch
             {
+                Bfgnd_TextB_Green.Text = VarloadingMSG[11];
             }
         }
 
@@ -788,12 +801,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bfgnd_TB_Blue.Value = Convert.ToInt32(Bfgnd_TextB_Blue.Text);
                 VarloadingMSG[12] = Convert.ToString(Bfgnd_TextB_Blue.Text);
-                Bfgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[12]);
                 setColers();
             }
             catch
             {
+                Bfgnd_TextB_Blue.Text = VarloadingMSG[12];
             }
         }
 
@@ -814,12 +830,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bbgnd_TB_Red.Value = Convert.ToInt32(Bbgnd_TextB_Red.Text);
                 VarloadingMSG[7] = Convert.ToString(Bbgnd_TextB_Red.Text);
-                Bbgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[7]);
                 setColers();
             }
             catch
             {
+                Bbgnd_TextB_Red.Text = VarloadingMSG[7];
             }
         }
 
@@ -840,12 +859,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bbgnd_TB_Green.Value = Convert.ToInt32(Bbgnd_TextB_Green.Text);
                 VarloadingMSG[8] = Convert.ToString(Bbgnd_TextB_Green.Text);
-                Bbgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[8]);
                 setColers();
             }
             catch
             {
+                Bbgnd_TextB_Green.Text = VarloadingMSG[8];
             }
         }
 
@@ -866,12 +888,15 @@ namespace WebPanelConfigXP
         {
             try
             {
+                // Stored only once the slider has taken the value; else the box shows the stored
+                // value again.
+                Bbgnd_TB_Blue.Value = Convert.ToInt32(Bbgnd_TextB_Blue.Text);
                 VarloadingMSG[9] = Convert.ToString(Bbgnd_TextB_Blue.Text);
-                Bbgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[9]);
                 setColers();
             }
             catch
             {
+                Bbgnd_TextB_Blue.Text = VarloadingMSG[9];
             }
         }
 
@@ -978,11 +1003,15 @@ namespace WebPanelConfigXP
                 enable = "0";
                 MB_Disabled_all(true);
             }
+            VarloadingMSG[0] = enable;
         }
 
         private void MB_GB_MM_File_S_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             String[] Stupl = new String[1];
             String[] Stupl2 = new String[1];
 
@@ -1087,6 +1116,8 @@ namespace WebPanelConfigXP
             if (VarloadingMSG[0] == "0")
             {
                 MB_GB_All_set_activ.Checked = false;
+                // An already unchecked box raises no event, so the inputs are disabled here too.
+                MB_Disabled_all(true);
             }
             else
             {

@@ -41,6 +41,8 @@ namespace WebPanelConfigXP.Tests
                 Assert.Equal("LAN1", Ui.Get<GroupBox>(form, "gB_LAN1").Text);
                 Assert.Equal("Start the configurator with Windows", Ui.Get<CheckBox>(form, "checkBoxAllAutoStart0").Text);
                 Assert.Equal("Apply", Ui.Get<Button>(form, "ButtonApply").Text);
+                Assert.Equal("Settings", Ui.Get<GroupBox>(form, "TabPage11SEnerSett").Text);
+                Assert.Equal("Colours", Ui.Get<GroupBox>(Ui.Get<loadingMSG>(form, "MB_LoadingWindow"), "MB_GB_Color").Text);
                 Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox1").Image);
                 Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox2").Image);
                 Assert.EndsWith("WebPanelConfigurator_Doc_[en].html", Help(form));

@@ -34,6 +34,14 @@ namespace WebPanelConfigXP.Tests
                 Assert.Equal(Color.FromArgb(255, 200, 0), Ui.Get<PictureBox>(dialog, "MB_GB_picBox").BackColor);
                 text.Text = "Server down";
                 Ui.Fire(dialog, "MB_GB_MM_Text_E_Leave");
+                // A refused colour number keeps the stored one, and a cancelled picker changes none.
+                MaskedTextBox red = Ui.Get<MaskedTextBox>(dialog, "Bbgnd_TextB_Red");
+                red.Text = "300";
+                Ui.Fire(dialog, "Bbgnd_TextB_Red_Leave");
+                Assert.Equal("255", red.Text);
+                Ui.Get<ColorDialog>(dialog, "colorDialog1").Color = Color.Black;
+                Ui.Answering(DialogResult.Cancel, () => Ui.Fire(dialog, "MB_GB_Color_FG_Click"));
+                Ui.Get<CheckBox>(dialog, "MB_GB_All_set_activ").Checked = false;
                 Ui.Fire(dialog, "MB_GB_OK_Click");
 
                 Ui.Fire(form, "Bu_S_errMsg_Click");
@@ -44,8 +52,19 @@ namespace WebPanelConfigXP.Tests
 
                 string written = ApplyToMicroBrowser(form);
                 Assert.Contains("<text>Server down</text>", written);
+                Assert.Contains("<bg_red>255</bg_red>", written);
                 Assert.Contains("<bg_green>200</bg_green>", written);
+                Assert.Contains("<fg_blue>255</fg_blue>", written);
+                Assert.Contains("<enable>0</enable>", written);
                 Assert.DoesNotContain("Not kept", written);
+            }
+            using (Form1 form = Ui.OpenForm1())
+            {
+                // With no uBrowser.xml beside the configured MicroBrowser, both dialogs still open.
+                Ui.Fire(form, "Bu_S_errMsg_Click");
+                Ui.Fire(form, "Bu_S_loadMsg_Click");
+                Assert.True(Ui.Get<ErrorMSG>(form, "MB_ErrorWindow").Visible);
+                Assert.True(Ui.Get<loadingMSG>(form, "MB_LoadingWindow").Visible);
             }
         }
 
@@ -61,8 +80,18 @@ namespace WebPanelConfigXP.Tests
                 Assert.True(Ui.Get<RadioButton>(dialog, "MB_GB_MM_TPAS").Checked);
                 Ui.Get<TrackBar>(dialog, "Bfgnd_TB_Red").Value = 10;
                 Ui.Fire(dialog, "MB_GB_Cancel_Click");
-                Assert.Equal("255", Ui.Get<class_DB_Settings>(form, "SettingHandel").getUBrowserLMSG()[10]);
+                class_DB_Settings settings = Ui.Get<class_DB_Settings>(form, "SettingHandel");
+                Assert.Equal("255", settings.getUBrowserLMSG()[10]);
                 Assert.Contains("<fg_red>255</fg_red>", ApplyToMicroBrowser(form));
+
+                MaskedTextBox green = Ui.Get<MaskedTextBox>(dialog, "Bfgnd_TextB_Green");
+                green.Text = "green";
+                Ui.Fire(dialog, "Bfgnd_TextB_Green_Leave");
+                Assert.Equal("255", green.Text);
+                Ui.Get<CheckBox>(dialog, "MB_GB_All_set_activ").Checked = false;
+                Ui.Fire(dialog, "MB_GB_OK_Click");
+                Assert.Equal("0", settings.getUBrowserLMSG()[0]);
+                Assert.Equal("255", settings.getUBrowserLMSG()[11]);
             }
         }
 
@@ -77,6 +106,7 @@ namespace WebPanelConfigXP.Tests
                 Ui.Get<NumericUpDown>(form, "IN_img_Mem").Value = 5000;
                 Ui.Fire(form, "IN_img_Mem_Leave");
                 Assert.Equal(4992m, Ui.Get<NumericUpDown>(form, "IN_img_Mem").Value);
+                Ui.Get<class_DB_Settings>(form, "SettingHandel").setTabPage6SizeImgMem(50000);
                 string written = ApplyToMicroBrowser(form);
                 foreach (string element in new[] { "<start_page>http://10.0.0.5/visu<", "<prompt_url>1<", "<kiosk>3<", "<sip>1<", "<img_mem_max>4992<", "<boot_delay_sec>0<" })
                     Assert.Contains(element, written);
