@@ -743,8 +743,8 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
+                // Here and in the other colour boxes: stored only once the slider has taken the
+                // value; else the box shows the stored value again.
                 Bfgnd_TB_Red.Value = Convert.ToInt32(Bfgnd_TextB_Red.Text);
                 VarloadingMSG[10] = Convert.ToString(Bfgnd_TextB_Red.Text);
                 setColers();
@@ -772,8 +772,6 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
                 Bfgnd_TB_Green.Value = Convert.ToInt32(Bfgnd_TextB_Green.Text);
                 VarloadingMSG[11] = Convert.ToString(Bfgnd_TextB_Green.Text);
                 setColers();
@@ -801,8 +799,6 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
                 Bfgnd_TB_Blue.Value = Convert.ToInt32(Bfgnd_TextB_Blue.Text);
                 VarloadingMSG[12] = Convert.ToString(Bfgnd_TextB_Blue.Text);
                 setColers();
@@ -830,8 +826,6 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
                 Bbgnd_TB_Red.Value = Convert.ToInt32(Bbgnd_TextB_Red.Text);
                 VarloadingMSG[7] = Convert.ToString(Bbgnd_TextB_Red.Text);
                 setColers();
@@ -859,8 +853,6 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
                 Bbgnd_TB_Green.Value = Convert.ToInt32(Bbgnd_TextB_Green.Text);
                 VarloadingMSG[8] = Convert.ToString(Bbgnd_TextB_Green.Text);
                 setColers();
@@ -888,8 +880,6 @@ namespace WebPanelConfigXP
         {
             try
             {
-                // Stored only once the slider has taken the value; else the box shows the stored
-                // value again.
                 Bbgnd_TB_Blue.Value = Convert.ToInt32(Bbgnd_TextB_Blue.Text);
                 VarloadingMSG[9] = Convert.ToString(Bbgnd_TextB_Blue.Text);
                 setColers();

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -43,7 +42,7 @@ namespace WebPanelConfigXP.Tests
                 settings.setTabPAge10VncState(true);
                 // ButtonApply_Click's actor, with the batch file's backup beside it in a folder of its own.
                 class_Actor actor = Actor(settings);
-                actor.GetType().GetField("StartFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(actor, Ui.StartFile(settings, Ui.TempDir()));
+                Ui.Set(actor, "StartFile", Ui.StartFile(settings, Ui.TempDir()));
                 Actor_GUI progress = null;
                 Ui.Answering(DialogResult.No, actor.setNewSettings, asked =>
                 {

@@ -26,6 +26,11 @@ namespace WebPanelConfigXP.Tests
             return (T)owner.GetType().GetField(name, All).GetValue(owner);
         }
 
+        public static void Set(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, All).SetValue(owner, value);
+        }
+
         public static object Call(object owner, string name, params object[] args)
         {
             return owner.GetType().GetMethod(name, All).Invoke(owner, args);
@@ -43,7 +48,7 @@ namespace WebPanelConfigXP.Tests
             Directory.CreateDirectory(Path.Combine(dir, "tools"));
             settings.StartUpPath = dir;
             FileHandel file = new FileHandel();
-            file.GetType().GetField("ApplicationPath", All).SetValue(file, dir);
+            Set(file, "ApplicationPath", dir);
             file.loadSettingHandel(settings);
             return file;
         }
@@ -122,7 +127,7 @@ namespace WebPanelConfigXP.Tests
                     settingsXml.Replace("{MicroBrowser}", dir.Replace('/', '\\') + "\\MicroBrowser\\MicroBrowser_XP.exe"));
             Form1 form = new Form1();
             HelpPane.Watch(Get<WebBrowser>(form, "webBrowser1"));
-            form.GetType().GetField("ApplicationPath", All).SetValue(form, dir);
+            Set(form, "ApplicationPath", dir);
             class_DB_Settings settings = Get<class_DB_Settings>(form, "SettingHandel");
             settings.setApplicationPath(dir);
             Fire(form, "ButtonCancel_Click");

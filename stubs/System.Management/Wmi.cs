@@ -122,8 +122,9 @@ namespace System.Management
         public ManagementBaseObject InvokeMethod(string methodName, ManagementBaseObject inParameters, InvokeMethodOptions options)
         {
             ManagementBaseObject result = new ManagementBaseObject();
-            result["ReturnValue"] = Refused(methodName, inParameters);
-            if ((uint)result["ReturnValue"] != 0) return result;
+            uint code = Refused(methodName, inParameters);
+            result["ReturnValue"] = code;
+            if (code != 0) return result;
             lock (Store.Lock)
             {
                 XmlDocument doc = Store.Load();
