@@ -31,11 +31,11 @@ namespace WebPanelConfigXP
 /// range makes the ProgressBar throw ArgumentOutOfRangeException. A call from another thread, such
 /// as class_Actor's worker, runs on the thread that owns the window.
 /// </summary>
-public void setSatusInt(int Value,string Msg)
+public void setStatusInt(int Value,string Msg)
         {
             if (InvokeRequired)
             {
-                Invoke(new System.Action<int, string>(setSatusInt), Value, Msg);
+                Invoke(new System.Action<int, string>(setStatusInt), Value, Msg);
                 return;
             }
             Status_Bar.Value=Value;

@@ -70,9 +70,9 @@ namespace WebPanelConfigXP
             Thread setAutostartThread = new Thread(new ThreadStart(setConfigAutostart));
             Thread setEth0Thread = new Thread(new ThreadStart(setEth0Settings));
             Thread setEth1Thread = new Thread(new ThreadStart(setEth1Settings));
-            Thread setLanguageThread = new Thread(new ThreadStart(setSaiaDotNetAutostart));
-            Thread setVNCTreadThread = new Thread(new ThreadStart(setVNCAutostart));
-            Thread setClephaTreadThread = new Thread(new ThreadStart(setActivBrowserToAutoSatrt));
+            Thread setSaiaDotNetThread = new Thread(new ThreadStart(setSaiaDotNetAutostart));
+            Thread setVNCThread = new Thread(new ThreadStart(setVNCAutostart));
+            Thread setBrowserThread = new Thread(new ThreadStart(setActivBrowserToAutoSatrt));
 
             setAutostartThread.Start();
             // The 1 ms sleeps only stagger the start calls. No thread waits on another, so all
@@ -89,42 +89,42 @@ namespace WebPanelConfigXP
                 stateFirst = setAutostartThread.ThreadState;
                 if (stateFirst.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(1, "setConfigAutostart");
+                    FormState.setStatusInt(1, "setConfigAutostart");
                 }
                 stateSecond = setEth0Thread.ThreadState;
                 if (stateSecond.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(2, "setEth0Settings");
+                    FormState.setStatusInt(2, "setEth0Settings");
                 }
                 stateThird = setEth1Thread.ThreadState;
                 if (stateThird.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(3, "setEth1Settings");
+                    FormState.setStatusInt(3, "setEth1Settings");
                 }
             } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
-            setLanguageThread.Start();
+            setSaiaDotNetThread.Start();
             Thread.Sleep(1);
-            setVNCTreadThread.Start();
+            setVNCThread.Start();
             Thread.Sleep(1);
-            setClephaTreadThread.Start();
+            setBrowserThread.Start();
             Thread.Sleep(1);
             // As in the first loop, this wait ends when all three threads have stopped.
             do
             {
-                stateFirst = setLanguageThread.ThreadState;
+                stateFirst = setSaiaDotNetThread.ThreadState;
                 if (stateFirst.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(4, "setSaiaDotNetAutostart");
+                    FormState.setStatusInt(4, "setSaiaDotNetAutostart");
                 }
-                stateSecond = setVNCTreadThread.ThreadState;
+                stateSecond = setVNCThread.ThreadState;
                 if (stateSecond.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(5, "setVNCAutostart");
+                    FormState.setStatusInt(5, "setVNCAutostart");
                 }
-                stateThird = setClephaTreadThread.ThreadState;
+                stateThird = setBrowserThread.ThreadState;
                 if (stateThird.ToString() == "Stopped")
                 {
-                    FormState.setSatusInt(6, "setActivBrowserToAutoSatrt");
+                    FormState.setStatusInt(6, "setActivBrowserToAutoSatrt");
                 }
             } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
             // Explorer is started again only if GenerelHideTaskbar killed it. The flag is cleared
@@ -182,7 +182,7 @@ namespace WebPanelConfigXP
             // ETH0RegPath must hold at least six entries. Unused ones must be "" so the builder
             // stops at the right depth.
             Microsoft.Win32.RegistryKey LANSetting0 = RegKeyBuilderLocalMachine(Settings.ETH0RegPath[0], Settings.ETH0RegPath[1], Settings.ETH0RegPath[2], Settings.ETH0RegPath[3], Settings.ETH0RegPath[4], Settings.ETH0RegPath[5], "");
-            bool IPList = false;
+            bool IPSet = false;
             // With auto-detect on, Eth0 is the first IP-enabled adapter in WMI enumeration order.
             // If there are fewer adapters than that, the description becomes null, and then no
             // adapter matches.
@@ -201,12 +201,12 @@ namespace WebPanelConfigXP
                 // detecting the adapter again. If that also fails, it falls back to writing the
                 // registry and marks that a restart is needed, because registry changes only take
                 // effect after a reboot.
-                IPList = setIP(Settings.getTabPage4_Lan1_IP(), Settings.getTabPage4Lan1SubNetMask(), Settings.getTabPage4Lan1Gateway(), Settings.getTabPage4Lan1DNS1(), Settings.getTabPage4Lan1DNS2(), Settings.DescriptionETH0, Settings.Interface0GatewayCostMetric);
-                if (!IPList)
+                IPSet = setIP(Settings.getTabPage4_Lan1_IP(), Settings.getTabPage4Lan1SubNetMask(), Settings.getTabPage4Lan1Gateway(), Settings.getTabPage4Lan1DNS1(), Settings.getTabPage4Lan1DNS2(), Settings.DescriptionETH0, Settings.Interface0GatewayCostMetric);
+                if (!IPSet)
                 {
                     Settings.DescriptionETH0 = getEthDevices(0);
-                    IPList = setIP(Settings.getTabPage4_Lan1_IP(), Settings.getTabPage4Lan1SubNetMask(), Settings.getTabPage4Lan1Gateway(), Settings.getTabPage4Lan1DNS1(), Settings.getTabPage4Lan1DNS2(), Settings.DescriptionETH0, Settings.Interface0GatewayCostMetric);
-                    if (!IPList)
+                    IPSet = setIP(Settings.getTabPage4_Lan1_IP(), Settings.getTabPage4Lan1SubNetMask(), Settings.getTabPage4Lan1Gateway(), Settings.getTabPage4Lan1DNS1(), Settings.getTabPage4Lan1DNS2(), Settings.DescriptionETH0, Settings.Interface0GatewayCostMetric);
+                    if (!IPSet)
                     {
                         // This fallback does not write the DNS servers, so those stay unchanged
                         // until the address is applied through WMI.
@@ -221,7 +221,7 @@ namespace WebPanelConfigXP
             // ETH1RegPath must hold at least six entries, with unused ones "", the same as for
             // Eth0.
             Microsoft.Win32.RegistryKey LANSetting1 = RegKeyBuilderLocalMachine(Settings.ETH1RegPath[0], Settings.ETH1RegPath[1], Settings.ETH1RegPath[2], Settings.ETH1RegPath[3], Settings.ETH1RegPath[4], Settings.ETH1RegPath[5], "");
-            bool IPList = false;
+            bool IPSet = false;
             // Eth1 is the second IP-enabled adapter in WMI enumeration order. With only one
             // adapter the description is null.
             if (Settings.ETHAutoDetect)
@@ -238,12 +238,12 @@ namespace WebPanelConfigXP
                 // This uses the same two WMI attempts and registry fallback as Eth0. The fallback
                 // sets the shared restart flag, which both Ethernet threads can write at the same
                 // time.
-                IPList = setIP(Settings.getTabPage4_Lan2_IP(), Settings.getTabPage4Lan2SubNetMask(), Settings.getTabPage4Lan2Gateway(), Settings.getTabPage4Lan2DNS1(), Settings.getTabPage4Lan2DNS2(), Settings.DescriptionETH1, Settings.Interface1GatewayCostMetric);
-                if (!IPList)
+                IPSet = setIP(Settings.getTabPage4_Lan2_IP(), Settings.getTabPage4Lan2SubNetMask(), Settings.getTabPage4Lan2Gateway(), Settings.getTabPage4Lan2DNS1(), Settings.getTabPage4Lan2DNS2(), Settings.DescriptionETH1, Settings.Interface1GatewayCostMetric);
+                if (!IPSet)
                 {
                     Settings.DescriptionETH1 = getEthDevices(1);
-                    IPList = setIP(Settings.getTabPage4_Lan2_IP(), Settings.getTabPage4Lan2SubNetMask(), Settings.getTabPage4Lan2Gateway(), Settings.getTabPage4Lan2DNS1(), Settings.getTabPage4Lan2DNS2(), Settings.DescriptionETH1, Settings.Interface1GatewayCostMetric);
-                    if (!IPList)
+                    IPSet = setIP(Settings.getTabPage4_Lan2_IP(), Settings.getTabPage4Lan2SubNetMask(), Settings.getTabPage4Lan2Gateway(), Settings.getTabPage4Lan2DNS1(), Settings.getTabPage4Lan2DNS2(), Settings.DescriptionETH1, Settings.Interface1GatewayCostMetric);
+                    if (!IPSet)
                     {
                         setIPinReg(Settings.getTabPage4_Lan2_IP(), Settings.getTabPage4Lan2SubNetMask(), Settings.getTabPage4Lan2Gateway(), LANSetting1, Settings.getTabPage4_Lan2_DHCP());
                         restart = true;
@@ -258,17 +258,16 @@ namespace WebPanelConfigXP
             setRegKey("MicroBrowser", Settings.MicroBrowserAppDir, "resetKey", RegKeyBuilderCurrentUser("Software", "Microsoft", "Windows", "CurrentVersion", "Run", ""));
             setRegKey("JavaViewer", Settings.JavaViewerAppDir, "resetKey", RegKeyBuilderCurrentUser("Software", "Microsoft", "Windows", "CurrentVersion", "Run", ""));
             setRegKey("InternetExplorer", Settings.InternetExplorerAppDir, "resetKey", RegKeyBuilderCurrentUser("Software", "Microsoft", "Windows", "CurrentVersion", "Run", ""));
-            string P_String = null;
             switch (Settings.getTabPage5ActivBrowser())
             {
                 case "MicroBrowser":    // MicroBrowser
                     MicroBrowser();
                     break;
                 case "AppletViewer":
-                    P_String = AppletViewer();
+                    AppletViewer();
                     break;
                 case "IE":                            // InternetExplorer
-                    P_String = InternetExplorer();
+                    InternetExplorer();
                     break;
             }
             if (Settings.getTabPage5StartWebWithWindows())
@@ -441,7 +440,7 @@ namespace WebPanelConfigXP
             }
             catch
             {
-                MessagStateBuilder(Settings.ApplicationName, "Version konnte nicht gespeichert werden");
+                MessageStateBuilder(Settings.ApplicationName, "Version konnte nicht gespeichert werden");
             }
         }
 
@@ -545,7 +544,7 @@ namespace WebPanelConfigXP
                 if (state == "setKey")
                 {
                     RegistryKey.SetValue(ApplicationName, ApplicationPath);
-                    MessagStateBuilder(ApplicationName, "successfully entered into Registry");
+                    MessageStateBuilder(ApplicationName, "successfully entered into Registry");
                 }
                 else if (state == "resetKey")
                 {
@@ -554,7 +553,7 @@ namespace WebPanelConfigXP
                     // without an exception.
                     RegistryKey.SetValue(ApplicationName, ApplicationPath);
                     RegistryKey.DeleteValue(ApplicationName);
-                    MessagStateBuilder(ApplicationName, "successfully removed from Registry");
+                    MessageStateBuilder(ApplicationName, "successfully removed from Registry");
                 }
                 else if (state == "testKey")
                 {
@@ -573,7 +572,7 @@ namespace WebPanelConfigXP
             catch (Exception e)
             {
                 Settings.Error.Add("Class_Act_Funktion setRegKey " + e.ToString());
-                MessagStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
+                MessageStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
             }
             return return_value;
         }
@@ -590,7 +589,7 @@ namespace WebPanelConfigXP
                 if (state == "setKey")
                 {
                     RegistryKey.SetValue(ApplicationName, Value);
-                    MessagStateBuilder(ApplicationName, "successfully entered into Registry");
+                    MessageStateBuilder(ApplicationName, "successfully entered into Registry");
                 }
                 else if (state == "resetKey")
                 {
@@ -598,7 +597,7 @@ namespace WebPanelConfigXP
                     // a missing name.
                     RegistryKey.SetValue(ApplicationName, Value);
                     RegistryKey.DeleteValue(ApplicationName);
-                    MessagStateBuilder(ApplicationName, "successfully removed from Registry");
+                    MessageStateBuilder(ApplicationName, "successfully removed from Registry");
                 }
                 else if (state == "testKey")
                 {
@@ -617,7 +616,7 @@ namespace WebPanelConfigXP
             catch (Exception e)
             {
                 Settings.Error.Add("Class_Act_Funktion setRegKey " + e.ToString());
-                MessagStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
+                MessageStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
             }
             return return_value;
         }
@@ -633,7 +632,7 @@ namespace WebPanelConfigXP
                 if (state == "setKey")
                 {
                     RegistryKey.SetValue(ApplicationName, Value);
-                    MessagStateBuilder(ApplicationName, "successfully entered into Registry");
+                    MessageStateBuilder(ApplicationName, "successfully entered into Registry");
                 }
                 else if (state == "resetKey")
                 {
@@ -641,7 +640,7 @@ namespace WebPanelConfigXP
                     // to remove.
                     RegistryKey.SetValue(ApplicationName, Value);
                     RegistryKey.DeleteValue(ApplicationName);
-                    MessagStateBuilder(ApplicationName, "successfully removed from Registry");
+                    MessageStateBuilder(ApplicationName, "successfully removed from Registry");
                 }
                 else if (state == "testKey")
                 {
@@ -660,7 +659,7 @@ namespace WebPanelConfigXP
             catch (Exception e)
             {
                 Settings.Error.Add("Class_Act_Funktion setRegKey " + e.ToString());
-                MessagStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
+                MessageStateBuilder(ApplicationName, "System Error!! Can not write/delete in Registry entered ( not done ) Failure");
             }
             return return_value;
         }
@@ -671,12 +670,10 @@ namespace WebPanelConfigXP
         /// </summary>
         public byte[] getRegKey(string Name, Microsoft.Win32.RegistryKey RegistryKey)
         {
-            byte[] by = new byte[150];
-            object o = new object();
+            byte[] by;
             try
             {
-                o = RegistryKey.GetValue(Name);
-                by = (byte[])o;
+                by = (byte[])RegistryKey.GetValue(Name);
             }
             catch (Exception e)
             {
@@ -690,16 +687,13 @@ namespace WebPanelConfigXP
         /// </summary>
         public int getFirstRunRegKey(string Name, Microsoft.Win32.RegistryKey RegistryKey)
         {
-            object o = null;
             int i = 0;
             try
             {
-                o = RegistryKey.GetValue(Name);
-                i = (Int32)o;
+                i = (Int32)RegistryKey.GetValue(Name);
             }
             catch
             {
-                o = 1;
             }
             return i;
         }
@@ -733,13 +727,12 @@ namespace WebPanelConfigXP
                         ManagementBaseObject newIP = null;
                         ManagementBaseObject result = null;
                         ManagementBaseObject newGateway = null;
-                        ManagementBaseObject newMetric = null;
                         ManagementBaseObject newDNS = null;
                         newIP = mo.GetMethodParameters("EnableStatic");
-                        newMetric = mo.GetMethodParameters("SetGateways");
+                        newGateway = mo.GetMethodParameters("SetGateways");
                         newDNS = mo.GetMethodParameters("SetDNSServerSearchOrder");
-                        newMetric["DefaultIPGateway"] = new string[] { Gateway };
-                        newMetric["GatewayCostMetric"] = new int[] { GatewayCostMetric };
+                        newGateway["DefaultIPGateway"] = new string[] { Gateway };
+                        newGateway["GatewayCostMetric"] = new int[] { GatewayCostMetric };
                         newIP["IPAddress"] = new string[] { IPAddress };
                         newIP["SubnetMask"] = new string[] { SubnetMask };
                         // Both DNS entries are always passed. An empty DNS2 still goes in as a
@@ -749,12 +742,12 @@ namespace WebPanelConfigXP
                         // above 1, not by an exception.
                         result = mo.InvokeMethod("EnableStatic", newIP, null);
                         uint ReturnValue = Convert.ToUInt32(result["ReturnValue"]);
-                        result = mo.InvokeMethod("SetGateways", newMetric, null);
+                        result = mo.InvokeMethod("SetGateways", newGateway, null);
                         ReturnValue = Math.Max(ReturnValue, Convert.ToUInt32(result["ReturnValue"]));
-                        newGateway = mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
-                        ReturnValue = Math.Max(ReturnValue, Convert.ToUInt32(newGateway["ReturnValue"]));
+                        result = mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
+                        ReturnValue = Math.Max(ReturnValue, Convert.ToUInt32(result["ReturnValue"]));
                         returnbool = ReturnValue <= 1;
-                        MessagStateBuilder(LanInterface, returnbool ? " successfully changed to " + IPAddress.ToString() : " Can not changed to System Failure ( not done ) " + IPAddress.ToString());
+                        MessageStateBuilder(LanInterface, returnbool ? " successfully changed to " + IPAddress.ToString() : " Can not changed to System Failure ( not done ) " + IPAddress.ToString());
                         break;
                     }
                     else
@@ -765,7 +758,7 @@ namespace WebPanelConfigXP
                 catch (Exception e)
                 {
                     Settings.Error.Add("Funktion setIP " + e.ToString());
-                    MessagStateBuilder(LanInterface, " Can not changed to System Failure ( not done ) " + IPAddress.ToString());
+                    MessageStateBuilder(LanInterface, " Can not changed to System Failure ( not done ) " + IPAddress.ToString());
                     returnbool = false;
                 }
             }
@@ -790,19 +783,17 @@ namespace WebPanelConfigXP
                     if (mo["Description"].Equals(LanInterface))
                     {
                         ManagementBaseObject newDNS = null;
-                        ManagementBaseObject enableDHCP = null;
-                        ManagementBaseObject setDNS = null;
                         newDNS = mo.GetMethodParameters("SetDNSServerSearchOrder");
                         newDNS["DNSServerSearchOrder"] = null;
-                        enableDHCP = mo.InvokeMethod("EnableDHCP", null, null);
-                        setDNS = mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
-                        MessagStateBuilder(LanInterface, " successfully changed to DHCP");
+                        mo.InvokeMethod("EnableDHCP", null, null);
+                        mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
+                        MessageStateBuilder(LanInterface, " successfully changed to DHCP");
                     }
                 }
                 catch (Exception e)
                 {
                     Settings.Error.Add("Funktion setDHCP " + e.ToString());
-                    MessagStateBuilder(LanInterface, " Can not changed to DHCP System Failure ( not done )");
+                    MessageStateBuilder(LanInterface, " Can not changed to DHCP System Failure ( not done )");
                 }
             }
         }
@@ -835,13 +826,13 @@ namespace WebPanelConfigXP
         {
             try
             {
-                Microsoft.Win32.RegistryKey key11 = RegKeyBuilderLocalMachine("SOFTWARE", "ElveRo", "Saia.Net", "2.0", "", "", "");
-                MessagStateBuilder("getSaiaDotNetPath", " successful ");
-                Settings.LanverexDotNetAppDir = key11.GetValue("Core").ToString();
+                Microsoft.Win32.RegistryKey SaiaDotNetKey = RegKeyBuilderLocalMachine("SOFTWARE", "ElveRo", "Saia.Net", "2.0", "", "", "");
+                MessageStateBuilder("getSaiaDotNetPath", " successful ");
+                Settings.LanverexDotNetAppDir = SaiaDotNetKey.GetValue("Core").ToString();
             }
             catch (Exception e)
             {
-                MessagStateBuilder("getSaiaDotNetPath", " error RegKey " + e.ToString());
+                MessageStateBuilder("getSaiaDotNetPath", " error RegKey " + e.ToString());
             }
         }
         public void StartService(string serviceName, int timeoutMilliseconds)
@@ -907,14 +898,14 @@ namespace WebPanelConfigXP
 
                 Target.InvokeMethod("ChangeStartMode", Param);
 
-                System.Management.ManagementBaseObject Result = Target.InvokeMethod(status, null, null);
-                MessagStateBuilder(Service + " " + status + " " + StartType, " successful ");
+                Target.InvokeMethod(status, null, null);
+                MessageStateBuilder(Service + " " + status + " " + StartType, " successful ");
                 return true;
             }
             catch (Exception e)
             {
                 Settings.Error.Add("class_Act_Funktion StartStopServiceWMI" + e.ToString());
-                MessagStateBuilder(Service + " " + status + " " + StartType, " System Failure ");
+                MessageStateBuilder(Service + " " + status + " " + StartType, " System Failure ");
                 return false;
             }
         }
@@ -922,7 +913,7 @@ namespace WebPanelConfigXP
         /// Each message is a new StateMSG, so every entry in StatusHandel keeps its own text. The
         /// worker's threads report at the same time, so the list is locked.
         /// </summary>
-        private void MessagStateBuilder(string ApplicationName, string Description)
+        private void MessageStateBuilder(string ApplicationName, string Description)
         {
             lock (StatusHandel)
             {
@@ -942,7 +933,6 @@ namespace WebPanelConfigXP
         /// </summary>
         private static void RestartWindows(string AppForRestart, string AppForRestartParameter)
         {
-            bool State = false;
             try
             {
                 if (File.Exists(AppForRestart))
@@ -966,16 +956,11 @@ namespace WebPanelConfigXP
         }
         private void Restart()
         {
-            string P_State = null;
-            // Only Yes starts a restart. No only records the helper path.
+            // Only Yes starts a restart.
             DialogResult MsgResult = MessageBox.Show(Settings.RestartMessage, "Restart??", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (MsgResult == DialogResult.Yes)
             {
                 RestartWindows(Settings.ApplicationPath + toolsDir + rebootString, AppForRestartParameter);
-            }
-            if (MsgResult == DialogResult.No)
-            {
-                P_State = Settings.ApplicationPath + toolsDir + rebootString;
             }
         }
         /// <summary>
@@ -999,7 +984,7 @@ namespace WebPanelConfigXP
         }
         private void GenerelHideTaskbar(bool State)
         {
-            byte[] b = new byte[100];
+            byte[] b;
             // StuckRects2 holds the taskbar state as a binary blob. Byte 8 carries the auto-hide
             // state: 1 shows the taskbar and 2 hides it. The blob must be at least 9 bytes long,
             // or the write throws.
@@ -1013,8 +998,6 @@ namespace WebPanelConfigXP
             }
             byte HideTaskBar = 2;
             byte VisibleTaskBar = 1;
-            // taskbarStartValue is declared but never used.
-            byte taskbarStartValue = 11;
             if (State == true)
             {
                 b[8] = VisibleTaskBar;
@@ -1090,7 +1073,7 @@ namespace WebPanelConfigXP
                 catch (Exception e)
                 {
                     Settings.Error.Add("getEthDevices " + e.ToString());
-                    MessagStateBuilder("Funktion getEthDevices ", " Can not get EthDevices :: System Failure ( not done ) ");
+                    MessageStateBuilder("Funktion getEthDevices ", " Can not get EthDevices :: System Failure ( not done ) ");
                 }
             }
             if (Device < Devices.Count)
