@@ -24,7 +24,7 @@ namespace WebPanelConfigXP
 			string temp_value = "NULL";
 			string Text_language = "Deutsch";
 			string Seite="";
-			Node T1;
+			Node LanguageNode;
 			// Replaced by the real node count before the loop. An empty list means the loop does
 			// not run and all texts stay as they are.
 			int max_node_count =1;
@@ -50,10 +50,10 @@ namespace WebPanelConfigXP
 			{
 				// Every element of SprachFile must be a Node, or the cast throws and texts after
 				// it stay unchanged.
-				T1 = (Node)SprachFile[count];
+				LanguageNode = (Node)SprachFile[count];
 				// temp_path is used without a null check, so each node needs a path.
-				temp_path = T1.path;
-				temp_value = T1.value;
+				temp_path = LanguageNode.path;
+				temp_value = LanguageNode.value;
 				// Hauptframe
 				Seite ="MainForm";	
 				// Matching is by prefix, not equality, so a key matches every path that begins

@@ -13,7 +13,7 @@ namespace WebPanelConfigXP
         /// that throws, for example on a file that is not a valid image, is swallowed so that one
         /// bad flag does not stop the others or the form.
         /// </summary>
-        private void loadeLanguageImgaes()
+        private void loadeLanguageImages()
         {
             string path;
             path = ApplicationPath + "\\" + XMLPathSpachen + "\\" + SettingHandel.Language1Image;
@@ -131,63 +131,63 @@ namespace WebPanelConfigXP
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu1Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu1Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox2_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu2Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu2Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox3_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu3Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu3Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox4_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu4Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu4Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox5_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu5Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu5Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox6_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu6Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu6Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox7_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu7Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu7Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox8_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu8Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu8Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void pictureBox9_Click(object sender, System.EventArgs e)
         {
             ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.Langu9Name);
             SettingHandel.setDefaultLanguage(SettingHandel.Langu9Name);
-            this.InternalBorwserHandel();
+            this.InternalBrowserHandel();
         }
 
         private void checkBoxAllAutoStart0_CheckedChanged(object sender, System.EventArgs e)
@@ -242,7 +242,7 @@ namespace WebPanelConfigXP
             // NumericUpDown.Value throws ArgumentOutOfRangeException if the stored number lies
             // outside the control's Minimum and Maximum, so those bounds must cover every value
             // that can be saved. The same applies to IN_img_Mem and IN_AnAliasing.
-            IN_Web_Visu_delay_time.Value = (decimal)SettingHandel.getTabPage5StartBrowserDelayInt();
+            IN_Web_Visu_delay_time.Value = SettingHandel.getTabPage5StartBrowserDelayInt();
             if (SettingHandel.getTabPage5StartBrowserDelayState() == false)
             {
                 TabPage5HideBrowserDelay(true);
@@ -274,7 +274,7 @@ namespace WebPanelConfigXP
             chB_hide_taskba.Checked = SettingHandel.getTabPage6HideTaskbar();
             chB_notAsk_URL.Checked = SettingHandel.getTabPage6NoPromptForUrlAtStart();
             chB_use_WKeyb.Checked = SettingHandel.getTabPage6UseWinKeypad();
-            IN_img_Mem.Value = (decimal)SettingHandel.getTabPage6SizeImgMem();
+            IN_img_Mem.Value = SettingHandel.getTabPage6SizeImgMem();
             // Valid modes for this page are 1 and 2; the message text names TabPage6 but the value
             // logged comes from TabPage7.
             switch (SettingHandel.getTabPage7DisplayModeState())
@@ -301,7 +301,7 @@ namespace WebPanelConfigXP
             {
                 chB_AppView_S_AnAliasing.Checked = true;
             }
-            IN_AnAliasing.Value = (decimal)SettingHandel.getTabPage7AntiAilasing();
+            IN_AnAliasing.Value = SettingHandel.getTabPage7AntiAilasing();
             switch (SettingHandel.getTabPage8DisplayModeState())
             {
                 case 1:
@@ -457,11 +457,11 @@ namespace WebPanelConfigXP
             TabPage4Lan1HideUnusedButtons(true);
             // Clears any error colour left over from a static address, since the fields are no
             // longer in use under DHCP.
-            IN_LAN1_IP_1.BackColor = ApplicatonNoFehler;
-            IN_LAN1_SM_1.BackColor = ApplicatonNoFehler;
-            IN_LAN1_SG_1.BackColor = ApplicatonNoFehler;
-            IN_LAN1_DNS1_1.BackColor = ApplicatonNoFehler;
-            IN_LAN1_DNS2_1.BackColor = ApplicatonNoFehler;
+            IN_LAN1_IP_1.BackColor = ApplicationNoFehler;
+            IN_LAN1_SM_1.BackColor = ApplicationNoFehler;
+            IN_LAN1_SG_1.BackColor = ApplicationNoFehler;
+            IN_LAN1_DNS1_1.BackColor = ApplicationNoFehler;
+            IN_LAN1_DNS2_1.BackColor = ApplicationNoFehler;
         }
 
         private void rB_Stat_LAN1_CheckedChanged(object sender, System.EventArgs e)
@@ -473,11 +473,11 @@ namespace WebPanelConfigXP
         {
             SettingHandel.setTabPage4_Lan2_DHCP(rB_DHCP_LAN2.Checked);
             TabPage4Lan2HideUnusedButtons(true);
-            IN_LAN2_IP_1.BackColor = ApplicatonNoFehler;
-            IN_LAN2_SM_1.BackColor = ApplicatonNoFehler;
-            IN_LAN2_SG_1.BackColor = ApplicatonNoFehler;
-            IN_LAN2_DNS1_1.BackColor = ApplicatonNoFehler;
-            IN_LAN2_DNS2_1.BackColor = ApplicatonNoFehler;
+            IN_LAN2_IP_1.BackColor = ApplicationNoFehler;
+            IN_LAN2_SM_1.BackColor = ApplicationNoFehler;
+            IN_LAN2_SG_1.BackColor = ApplicationNoFehler;
+            IN_LAN2_DNS1_1.BackColor = ApplicationNoFehler;
+            IN_LAN2_DNS2_1.BackColor = ApplicationNoFehler;
         }
 
         private void rB_Stat_LAN2_CheckedChanged(object sender, System.EventArgs e)
@@ -494,32 +494,32 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN1_IP_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN1_IP_1.BackColor = ApplicationNoFehler;
                     // On every outcome the box is refilled from SettingHandel, so the form shows
                     // the value the handler holds rather than the raw typed text; after a rejected
                     // entry that is whatever the handler kept.
                     IN_LAN1_IP_1.Text = SettingHandel.getTabPage4_Lan1_IP();
                     break;
                 case 1:
-                    // Codes 1 and 2 use the ApplicatonFehler1 colour and codes 3 and 4 use
-                    // ApplicatonFehler2, so the two colours separate two groups of errors; any
+                    // Codes 1 and 2 use the ApplicationFehler1 colour and codes 3 and 4 use
+                    // ApplicationFehler2, so the two colours separate two groups of errors; any
                     // other code changes neither colour nor text.
-                    IN_LAN1_IP_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_IP_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_IP_1.Text = SettingHandel.getTabPage4_Lan1_IP();
                     break;
                 case 2:
-                    IN_LAN1_IP_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_IP_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_IP_1.Text = SettingHandel.getTabPage4_Lan1_IP();
                     break;
                 case 3:
-                    IN_LAN1_IP_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_IP_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_IP_1.Text = SettingHandel.getTabPage4_Lan1_IP();
                     break;
                 case 4:
-                    IN_LAN1_IP_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_IP_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error5IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_IP_1.Text = SettingHandel.getTabPage4_Lan1_IP();
                     break;
@@ -535,26 +535,26 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN2_IP_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN2_IP_1.BackColor = ApplicationNoFehler;
                     IN_LAN2_IP_1.Text = SettingHandel.getTabPage4_Lan2_IP();
                     break;
                 case 1:
-                    IN_LAN2_IP_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_IP_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_IP_1.Text = SettingHandel.getTabPage4_Lan2_IP();
                     break;
                 case 2:
-                    IN_LAN2_IP_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_IP_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_IP_1.Text = SettingHandel.getTabPage4_Lan2_IP();
                     break;
                 case 3:
-                    IN_LAN2_IP_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_IP_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_IP_1.Text = SettingHandel.getTabPage4_Lan2_IP();
                     break;
                 case 4:
-                    IN_LAN2_IP_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_IP_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error5IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_IP_1.Text = SettingHandel.getTabPage4_Lan2_IP();
                     break;
@@ -570,11 +570,11 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN1_SM_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN1_SM_1.BackColor = ApplicationNoFehler;
                     IN_LAN1_SM_1.Text = SettingHandel.getTabPage4Lan1SubNetMask();
                     break;
                 case 1:
-                    IN_LAN1_SM_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_SM_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(ErrorSNLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
             }
@@ -590,11 +590,11 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN2_SM_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN2_SM_1.BackColor = ApplicationNoFehler;
                     IN_LAN2_SM_1.Text = SettingHandel.getTabPage4Lan2SubNetMask();
                     break;
                 case 1:
-                    IN_LAN2_SM_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_SM_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(ErrorSNLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
             }
@@ -610,21 +610,21 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN1_SG_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN1_SG_1.BackColor = ApplicationNoFehler;
                     IN_LAN1_SG_1.Text = SettingHandel.getTabPage4Lan1Gateway();
                     break;
                 case 1:
-                    IN_LAN1_SG_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_SG_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_SG_1.Text = SettingHandel.getTabPage4Lan1Gateway();
                     break;
                 case 2:
-                    IN_LAN1_SG_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_SG_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_SG_1.Text = SettingHandel.getTabPage4Lan1Gateway();
                     break;
                 case 3:
-                    IN_LAN1_SG_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_SG_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_SG_1.Text = SettingHandel.getTabPage4Lan1Gateway();
                     break;
@@ -638,21 +638,21 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN2_SG_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN2_SG_1.BackColor = ApplicationNoFehler;
                     IN_LAN2_SG_1.Text = SettingHandel.getTabPage4Lan2Gateway();
                     break;
                 case 1:
-                    IN_LAN2_SG_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_SG_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_SG_1.Text = SettingHandel.getTabPage4Lan2Gateway();
                     break;
                 case 2:
-                    IN_LAN2_SG_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_SG_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_SG_1.Text = SettingHandel.getTabPage4Lan2Gateway();
                     break;
                 case 3:
-                    IN_LAN2_SG_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_SG_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN2_SG_1.Text = SettingHandel.getTabPage4Lan2Gateway();
                     break;
@@ -667,21 +667,21 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN1_DNS1_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN1_DNS1_1.BackColor = ApplicationNoFehler;
                     IN_LAN1_DNS1_1.Text = SettingHandel.getTabPage4Lan1DNS1();
                     break;
                 case 1:
-                    IN_LAN1_DNS1_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_DNS1_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_DNS1_1.Text = SettingHandel.getTabPage4Lan1DNS1();
                     break;
                 case 2:
-                    IN_LAN1_DNS1_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_DNS1_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_DNS1_1.Text = SettingHandel.getTabPage4Lan1DNS1();
                     break;
                 case 3:
-                    IN_LAN1_DNS1_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_DNS1_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     IN_LAN1_DNS1_1.Text = SettingHandel.getTabPage4Lan1DNS1();
                     break;

@@ -16,18 +16,18 @@ namespace WebPanelConfigXP
             // entry.
             switch (SettingHandel.ErrorInt)
             {   case 0:
-                    IN_LAN2_DNS1_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN2_DNS1_1.BackColor = ApplicationNoFehler;
                     IN_LAN2_DNS1_1.Text = SettingHandel.getTabPage4Lan2DNS1();  break;
                 case 1:
-                    IN_LAN2_DNS1_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_DNS1_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS1_1.Text = SettingHandel.getTabPage4Lan2DNS1();  break;
                 case 2:
-                    IN_LAN2_DNS1_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_DNS1_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS1_1.Text = SettingHandel.getTabPage4Lan2DNS1();  break;
                 case 3:
-                    IN_LAN2_DNS1_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_DNS1_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS1_1.Text = SettingHandel.getTabPage4Lan2DNS1();  break;
                 default: break;
@@ -42,18 +42,18 @@ namespace WebPanelConfigXP
             SettingHandel.setTabPage4Lan1DNS2(IN_LAN1_DNS2_1.Text);
             switch (SettingHandel.ErrorInt)
             {   case 0:
-                    IN_LAN1_DNS2_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN1_DNS2_1.BackColor = ApplicationNoFehler;
                     IN_LAN1_DNS2_1.Text = SettingHandel.getTabPage4Lan1DNS2();  break;
                 case 1:
-                    IN_LAN1_DNS2_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_DNS2_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN1_DNS2_1.Text = SettingHandel.getTabPage4Lan1DNS2();  break;
                 case 2:
-                    IN_LAN1_DNS2_1.BackColor = ApplicatonFehler1;
+                    IN_LAN1_DNS2_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN1_DNS2_1.Text = SettingHandel.getTabPage4Lan1DNS2();  break;
                 case 3:
-                    IN_LAN1_DNS2_1.BackColor = ApplicatonFehler2;
+                    IN_LAN1_DNS2_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN1_DNS2_1.Text = SettingHandel.getTabPage4Lan1DNS2();  break;
                 default: break;
@@ -68,18 +68,18 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {
                 case 0:
-                    IN_LAN2_DNS2_1.BackColor = ApplicatonNoFehler;
+                    IN_LAN2_DNS2_1.BackColor = ApplicationNoFehler;
                     IN_LAN2_DNS2_1.Text = SettingHandel.getTabPage4Lan2DNS2();  break;
                 case 1:
-                    IN_LAN2_DNS2_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_DNS2_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error2IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS2_1.Text = SettingHandel.getTabPage4Lan2DNS2();  break;
                 case 2:
-                    IN_LAN2_DNS2_1.BackColor = ApplicatonFehler1;
+                    IN_LAN2_DNS2_1.BackColor = ApplicationFehler1;
                     MessageBox.Show(Error3IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS2_1.Text = SettingHandel.getTabPage4Lan2DNS2();  break;
                 case 3:
-                    IN_LAN2_DNS2_1.BackColor = ApplicatonFehler2;
+                    IN_LAN2_DNS2_1.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     IN_LAN2_DNS2_1.Text = SettingHandel.getTabPage4Lan2DNS2();  break;
                 default: break;
@@ -101,12 +101,12 @@ namespace WebPanelConfigXP
             switch (SettingHandel.ErrorInt)
             {   case 0:
                     IN_html_main.Text = SettingHandel.getTabPage5WebVisuURL();
-                    IN_html_main.BackColor = ApplicatonNoFehler;
+                    IN_html_main.BackColor = ApplicationNoFehler;
                     break;
                 case 1:
-                    IN_html_main.BackColor = ApplicatonFehler2;
+                    IN_html_main.BackColor = ApplicationFehler2;
                     MessageBox.Show(Error4IPLan, Error1IPLan, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    IN_html_main.Text = SettingHandel.getTabPage5WebVisuURL(); ;  break;
+                    IN_html_main.Text = SettingHandel.getTabPage5WebVisuURL();  break;
                 default: break;
             }//Ende switch
             SettingHandel.ErrorInt = 0;
@@ -194,11 +194,9 @@ namespace WebPanelConfigXP
         } //Ende Eventhandler Web-Visu-Starten / Visu-Datei / Browser-1000ms-Delay
 
         private void IN_Web_Visu_delay_time_Leave(object sender, System.EventArgs e)
-        {   Int32 x = 0;
-            // Convert.ToInt32 on the decimal Value rounds to the nearest even integer, e.g. 2.5
+        {   // Convert.ToInt32 on the decimal Value rounds to the nearest even integer, e.g. 2.5
             // gives 2 and 3.5 gives 4.
-            x = Convert.ToInt32(IN_Web_Visu_delay_time.Value);
-            SettingHandel.setTabPage5StartBrowserDelayInt(x);
+            SettingHandel.setTabPage5StartBrowserDelayInt(Convert.ToInt32(IN_Web_Visu_delay_time.Value));
         }//Ende Eventhandler Web-Visu-Starten / Visu-Datei / Verzögerung
 
         //Titelleisten u.s.w. / Modus-1
@@ -333,7 +331,7 @@ namespace WebPanelConfigXP
             // project file.
             if (File.Exists(TabPage11SEnerFile_E.Text) == true)
             {   SettingHandel.setTabPage11_EL_PRJ_File(TabPage11SEnerFile_E.Text);
-                TabPage11SEnerFile_E.BackColor = ApplicatonNoFehler;
+                TabPage11SEnerFile_E.BackColor = ApplicationNoFehler;
             }   else TabPage11SEnerFile_E.Text = SettingHandel.getTabPage11_EL_PRJ_File();
         }
 
@@ -344,10 +342,10 @@ namespace WebPanelConfigXP
             // the error colour as a hint.
             if (File.Exists(TabPage11SEnerFile_E.Text) == true)
             {   SettingHandel.setTabPage11_EL_PRJ_File(TabPage11SEnerFile_E.Text);
-                TabPage11SEnerFile_E.BackColor = ApplicatonNoFehler;
+                TabPage11SEnerFile_E.BackColor = ApplicationNoFehler;
             } else
             {   TabPage11SEnerFile_E.Text = SettingHandel.getTabPage11_EL_PRJ_File();
-                TabPage11SEnerFile_E.BackColor = ApplicatonFehler1;
+                TabPage11SEnerFile_E.BackColor = ApplicationFehler1;
             }
         }
 

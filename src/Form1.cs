@@ -225,9 +225,9 @@ namespace WebPanelConfigXP
 			/// These colours are left unset until the constructor assigns them near its end, so any
 			/// code that reads them before that point gets the default Color value.
 			/// </summary>
-			Color ApplicatonFehler1; 
-			Color ApplicatonFehler2; 
-			Color ApplicatonNoFehler; 
+			Color ApplicationFehler1; 
+			Color ApplicationFehler2; 
+			Color ApplicationNoFehler; 
 
 			private System.Windows.Forms.WebBrowser webBrowser1;
 			private System.Windows.Forms.Button Help_LAN2_DHCP;
@@ -296,16 +296,16 @@ namespace WebPanelConfigXP
 			// Aufruf der Sprache
 
 			ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, SettingHandel.getDefaultLanguage()); 
-			loadeLanguageImgaes();
+			loadeLanguageImages();
 
 			// The help page is chosen from the stored default language, so this step also depends
 			// on the settings having been loaded first.
-			InternalBorwserHandel(); 
+			InternalBrowserHandel(); 
 
 			// Farben 
-			ApplicatonFehler1 = Color.Orange; 
-			ApplicatonFehler2 = Color.OrangeRed; 
-			ApplicatonNoFehler = Color.Empty; 
+			ApplicationFehler1 = Color.Orange; 
+			ApplicationFehler2 = Color.OrangeRed; 
+			ApplicationNoFehler = Color.Empty; 
 
 			// Applies the browser-related state for whichever tab is selected at startup, after
 			// the settings and the help page are in place.
@@ -341,7 +341,7 @@ namespace WebPanelConfigXP
 			loadeSettingsToForm1(); 
 			// The stored language may differ from the one shown, so the help page is chosen again
 			// after the reload.
-			InternalBorwserHandel(); 
+			InternalBrowserHandel(); 
 			// The currently selected tab is passed in, so the user stays on the same tab after the
 			// reload.
 			BrowserSelected(tabControl1.SelectedIndex);
@@ -351,7 +351,7 @@ namespace WebPanelConfigXP
 		{
 			// The language name is fixed here instead of read from the settings. Only the form
 			// texts are switched by this call; the help page is set separately by
-			// InternalBorwserHandel.
+			// InternalBrowserHandel.
 			ChangeSprachen(ApplicationPath + "\\" + XMLPathSpachen + "\\" + XMLFileSprachen, "Deutsch"); 
 		}
 
@@ -361,7 +361,7 @@ namespace WebPanelConfigXP
 		/// a name the lower-numbered one is used. Any value that matches none of them, including
 		/// null, falls through to Langu9HTML.
 		/// </summary>
-		private void InternalBorwserHandel() 
+		private void InternalBrowserHandel() 
 		{
 			Uri pageURL; 
 

@@ -132,7 +132,7 @@ namespace WebPanelConfigXP.Tests
             settings.setApplicationPath(dir);
             Fire(form, "ButtonCancel_Click");
             form.ChangeSprachen(dir + "\\Language\\MultiLanguage.xml", settings.getDefaultLanguage());
-            Call(form, "loadeLanguageImgaes");
+            Call(form, "loadeLanguageImages");
             return form;
         }
         }
