@@ -293,7 +293,7 @@ namespace WebPanelConfigXP
             chB_AppView_S_hide_taskbar.Checked = SettingHandel.getTabPage7HideTaskbar();
             // An anti-aliasing value of 0 means off; any non-zero value turns the check box on,
             // and the number itself is kept in IN_AnAliasing.
-            if (SettingHandel.getTabPage7AntiAilasing() == 0)
+            if (SettingHandel.getTabPage7AntiAliasing() == 0)
             {
                 chB_AppView_S_AnAliasing.Checked = false;
             }
@@ -301,7 +301,7 @@ namespace WebPanelConfigXP
             {
                 chB_AppView_S_AnAliasing.Checked = true;
             }
-            IN_AnAliasing.Value = SettingHandel.getTabPage7AntiAilasing();
+            IN_AnAliasing.Value = SettingHandel.getTabPage7AntiAliasing();
             switch (SettingHandel.getTabPage8DisplayModeState())
             {
                 case 1:
@@ -317,7 +317,7 @@ namespace WebPanelConfigXP
             chB_IE_S_Activ_taskbar.Checked = SettingHandel.getTabPage8ActivateTaskbar();
             chB_IE_S_hide_taskbar.Checked = SettingHandel.getTabPage8HideTaskbar();
             chB_S_SaiadotNet_1.Checked = SettingHandel.getTabPage9LanverexDotNetState();
-            chB_S_VNC_0.Checked = SettingHandel.getTabPAge10VncState();
+            chB_S_VNC_0.Checked = SettingHandel.getTabPage10VncState();
             TabPage11SEnerAutoS1.Checked = SettingHandel.getTabPage11SEnerAutoS1();
             TabPage11activControll();
             TabPage11SEnerFile_E.Text = SettingHandel.getTabPage11_EL_PRJ_File();

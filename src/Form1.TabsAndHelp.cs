@@ -279,13 +279,13 @@ namespace WebPanelConfigXP
             {   IN_AnAliasing.Value = 0;
                 IN_AnAliasing.Enabled = false;
                 // Stored directly because ValueChanged does not fire if Value was already 0.
-                SettingHandel.setTabPage7AntiAilasing(0);
+                SettingHandel.setTabPage7AntiAliasing(0);
             }
         }//chB_AppView_S_AnAliasing_CheckedChanged-Ende
         //AppletViewer / Anti-Aliasingrate
         private void IN_AnAliasing_ValueChanged(object sender, System.EventArgs e)
         {   // chB_AppView_S_Activ_AnAliasing-Holder
-            SettingHandel.setTabPage7AntiAilasing(Convert.ToInt32(IN_AnAliasing.Value));
+            SettingHandel.setTabPage7AntiAliasing(Convert.ToInt32(IN_AnAliasing.Value));
             // A rate of 0 means anti-aliasing is off, so the checkbox is cleared too. That
             // re-enters the CheckedChanged handler, which sets Value to 0 again; since nothing
             // changes, no further event fires.
@@ -317,7 +317,7 @@ namespace WebPanelConfigXP
 
         //Serverdienste / VNC-Server
         private void chB_S_VNC_0_CheckedChanged(object sender, System.EventArgs e)
-        {   SettingHandel.setTabPAge10VncState(chB_S_VNC_0.Checked);                }
+        {   SettingHandel.setTabPage10VncState(chB_S_VNC_0.Checked);                }
 
         //TabPage-11-S.Energy, DialogRead
         private void TabPage11SEnerFile_B_Click(object sender, System.EventArgs e)

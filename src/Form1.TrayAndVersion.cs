@@ -88,7 +88,7 @@ namespace WebPanelConfigXP
             VersionsWindow.setlabel_JVM     (SettingHandel.Ver_Java_Virt_Mach);
             VersionsWindow.setlabel_NCF     (SettingHandel.VER_DotNet_Comp_Framework);
             VersionsWindow.setlabel_SELR    (SettingHandel.VER_S_EnergyLoggerRuntime);
-            VersionsWindow.setlabel_SELG    (SettingHandel.VER_S_ErneryLoggerGUI);
+            VersionsWindow.setlabel_SELG    (SettingHandel.VER_S_EnergyLoggerGUI);
 
 
             // The same version window is reused on each click, so its labels are overwritten with

@@ -283,7 +283,7 @@ namespace WebPanelConfigXP
 			SettingHandel.setApplicationExe(ApplicationExe);
 			SettingHandel.setApplicationName(ApplicationName);
 			SettingHandel.setApplicationPath(ApplicationPath);
-			SettingHandel.setSettingsCSV(XMLFileSettings);
+			SettingHandel.setSettingsXML(XMLFileSettings);
 
 			// With ApplicationPath "C:\Panel" this reads "C:\Panel\Settings\Settings.xml". The
 			// same path is built again in ButtonCancel_Click, so both places must change together.

@@ -71,7 +71,7 @@ namespace WebPanelConfigXP
 
 		public void getS_EnergyLoggerGUIVersion()
 		{
-			Settings.VER_S_ErneryLoggerGUI=getRegKeyString(Settings.Ver_S_ErneryLoggerGUI_KEY[1],getRegKeyByArray(Settings.Ver_S_ErneryLoggerGUI_KEY));
+			Settings.VER_S_EnergyLoggerGUI=getRegKeyString(Settings.Ver_S_EnergyLoggerGUI_KEY[1],getRegKeyByArray(Settings.Ver_S_EnergyLoggerGUI_KEY));
 		}
 
 		/// <summary>

@@ -333,7 +333,7 @@ namespace WebPanelConfigXP
         {
             string FullMicroBrowserAppDir = null;
             MBuBrowserHandel = Settings.MBuBrowserHandel;
-            FullMicroBrowserAppDir = Settings.MB_uBrwoserXML_DIR;
+            FullMicroBrowserAppDir = Settings.MB_uBrowserXML_DIR;
             if (File.Exists(FullMicroBrowserAppDir))
             {
                 MBuBrowserHandel.setstart_page(Settings.getTabPage5WebVisuURL());
@@ -420,7 +420,7 @@ namespace WebPanelConfigXP
         }
         private void setVNCAutostart()
         {
-            if (Settings.getTabPAge10VncState())
+            if (Settings.getTabPage10VncState())
             {
                 StartStopServiceWMI("uvnc_service", "StartService", "Automatic");
             }

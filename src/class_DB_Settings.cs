@@ -49,9 +49,9 @@ namespace WebPanelConfigXP
         public string ApplicationExe="";
 
         /// <summary>
-        /// Set after loading by the constructor with arguments, or by setSettingsCSV.
+        /// Set after loading by the constructor with arguments, or by setSettingsXML.
         /// </summary>
-        public string SettingsCSV="";
+        public string SettingsXML="";
 
 
         #region Hardware
@@ -83,7 +83,7 @@ namespace WebPanelConfigXP
         /// <summary>
         /// Set by loadUBrowserXML to the path it tried, or "NULL" when no folder could be derived.
         /// </summary>
-        public string MB_uBrwoserXML_DIR=null;
+        public string MB_uBrowserXML_DIR=null;
         public string[] MB_loading_MSG= null;
         public string[] MB_Error_MSG= null;
         #endregion
@@ -230,8 +230,8 @@ namespace WebPanelConfigXP
                                                     "PCD7"  };
 
         //Version of S-EnergyLogger-GUI
-        public string VER_S_ErneryLoggerGUI    = null;
-        public string[] Ver_S_ErneryLoggerGUI_KEY= {   "HKEY_LOCAL_MACHINE",
+        public string VER_S_EnergyLoggerGUI    = null;
+        public string[] Ver_S_EnergyLoggerGUI_KEY= {   "HKEY_LOCAL_MACHINE",
                                                     "S_EL_GUI",
                                                     "SOFTWARE",
                                                     "LANVEREX-Calvirel",
@@ -256,20 +256,20 @@ namespace WebPanelConfigXP
         private string TabPage6LoadingMSG = "Loading...";
         #endregion
 
-        #region InternetExplorer
-        //_____TabPage7_InternetExplorer______
+        #region JavaApplet
+        //_____TabPage7_JavaApplet______
         // DisplayModeState
         private int TabPage7DisplayModeState = 1;
         //State
         private bool TabPage7ActivateTaskbar =false;
         //State
         private bool TabPage7HideTaskbar = false;
-        //AntiAilasing
-        private int TabPage7AntiAilasing = 0;
+        //AntiAliasing
+        private int TabPage7AntiAliasing = 0;
         #endregion
 
-        #region JavaApplet
-        //_____TabPage8_JavaApllet______
+        #region InternetExplorer
+        //_____TabPage8_InternetExplorer______
         // DisplayModeState
         private int TabPage8DisplayModeState = 1;
         //State
@@ -291,7 +291,7 @@ namespace WebPanelConfigXP
         #region VNC
         //_____TabPage10_VNC______
         //state
-        private bool TabPAge10VncState =false;
+        private bool TabPage10VncState =false;
 
         #endregion
 
@@ -328,10 +328,10 @@ namespace WebPanelConfigXP
         #region Constructur
 
                 /// <summary>
-                /// Loads the file at SettingsCSV immediately. Problems go to Error, not to the
+                /// Loads the file at SettingsXML immediately. Problems go to Error, not to the
                 /// caller as exceptions, except those raised by the XML reader itself.
                 /// </summary>
-                public class_DB_Settings(string SettingsCSV,string ApplicationName,string ApplicationPath,string ApplicationExe)
+                public class_DB_Settings(string SettingsXML,string ApplicationName,string ApplicationPath,string ApplicationExe)
                 {
                     // The addresses are filled with a parseable value before getSettings runs. The
                     // IP setters compare against the other adapter's address with ToString(), and
@@ -352,8 +352,8 @@ namespace WebPanelConfigXP
 
                     // Loading runs before the name and path fields are stored. Nodes missing from
                     // the file therefore keep the field defaults and the values set just above.
-                    getSettings(SettingsCSV);
-                    this.SettingsCSV = SettingsCSV;
+                    getSettings(SettingsXML);
+                    this.SettingsXML = SettingsXML;
 
                     this.ApplicationName = ApplicationName;
                     this.ApplicationExe = ApplicationExe;
@@ -394,9 +394,9 @@ namespace WebPanelConfigXP
                 /// <summary>
                 /// Stores the path only. Nothing is reloaded.
                 /// </summary>
-                public void setSettingsCSV(string SettingsCSV)
+                public void setSettingsXML(string SettingsXML)
                 {
-                    this.SettingsCSV = SettingsCSV;
+                    this.SettingsXML = SettingsXML;
                 }
             #endregion Application
 
@@ -1189,7 +1189,7 @@ namespace WebPanelConfigXP
 
                         // The computed path is stored even when the file does not exist, so
                         // callers can see where it was looked for.
-                        MB_uBrwoserXML_DIR = microbrowserpfad;
+                        MB_uBrowserXML_DIR = microbrowserpfad;
 
                         return microbrowserpfad;
                     }
@@ -1363,8 +1363,8 @@ namespace WebPanelConfigXP
 
                 //_____ *************** _____
             #endregion TabPage6_MicroBrowser
-                //_____ InternetExplorer#################_____
-            #region TabPage7 InternetExplorer
+                //_____ JavaApplet#################_____
+            #region TabPage7 JavaApplet
                 //_____ *************** _____
                 //TabPage7_DisplayMode
 
@@ -1416,23 +1416,23 @@ namespace WebPanelConfigXP
                 //_____ *************** _____
 
 
-                //TabPage7_AntiAilasing
-                public void setTabPage7AntiAilasing(int TabPage7AntiAilasing)
+                //TabPage7_AntiAliasing
+                public void setTabPage7AntiAliasing(int TabPage7AntiAliasing)
                 {
                     // Values 0 to 5 are accepted. Others are dropped without an Error entry.
-                    if(TabPage7AntiAilasing >= 0 && TabPage7AntiAilasing < 6)
+                    if(TabPage7AntiAliasing >= 0 && TabPage7AntiAliasing < 6)
                     {
-                        this.TabPage7AntiAilasing = TabPage7AntiAilasing;
+                        this.TabPage7AntiAliasing = TabPage7AntiAliasing;
                     }
                 }
-                public int getTabPage7AntiAilasing()
+                public int getTabPage7AntiAliasing()
                 {
-                    return TabPage7AntiAilasing;
+                    return TabPage7AntiAliasing;
                 }
 
-            #endregion TabPage7 InternetExplorer
-                #region TabPage8 JavaApplet
-            //_____ JavaApplet#################_____
+            #endregion TabPage7 JavaApplet
+                #region TabPage8 InternetExplorer
+            //_____ InternetExplorer#################_____
 
                 //_____ *************** _____
                 //TabPage8_DisplayMode
@@ -1479,7 +1479,7 @@ namespace WebPanelConfigXP
                     return TabPage8HideTaskbar;
                 }
 
-            #endregion TabPage8 JavaApplet
+            #endregion TabPage8 InternetExplorer
             #region TabPage9_Lanverex_Dat@net##############
                 //_____ *************** _____
 
@@ -1526,21 +1526,21 @@ namespace WebPanelConfigXP
                     return TabPage9LanverexDotHideStartup;
                 }
             #endregion TabPage9_Lanverex_Dat.net
-            #region TabPAge10_VNC#################
+            #region TabPage10_VNC#################
 
                 //_____ *************** _____
 
-                public void setTabPAge10VncState(bool TabPAge10VncState)
+                public void setTabPage10VncState(bool TabPage10VncState)
                 {
-                    this.TabPAge10VncState = TabPAge10VncState;
+                    this.TabPage10VncState = TabPage10VncState;
                 }
 
-                public bool getTabPAge10VncState()
+                public bool getTabPage10VncState()
                 {
-                    return TabPAge10VncState;
+                    return TabPage10VncState;
                 }
 
-            #endregion TabPAge10_VNC#################
+            #endregion TabPage10_VNC#################
             #region TabPage11 EL
                 //_____ EL__________
                 //     S-EnergyLogger
@@ -2110,7 +2110,7 @@ namespace WebPanelConfigXP
                                 int temp = Convert.ToInt32(value);
                                 // Values outside 0 to 5 are dropped by the setter without a log
                                 // entry.
-                                this.setTabPage7AntiAilasing(temp);
+                                this.setTabPage7AntiAliasing(temp);
                             }
                             catch(Exception e)
                             {
@@ -2211,7 +2211,7 @@ namespace WebPanelConfigXP
                                 bool temp = Convert.ToBoolean(value);
                                 // VNC state uses the same Convert.ToBoolean rule as the other
                                 // flags.
-                                setTabPAge10VncState(temp);
+                                setTabPage10VncState(temp);
                             }
                             catch(Exception e)
                             {
@@ -2634,7 +2634,7 @@ namespace WebPanelConfigXP
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage5", "");
                         WriteSettings.ConntentToWriteBuilder(false, false, "StartWebWithWindows", System.Convert.ToString(TabPage5StartWebWithWindows));
                         WriteSettings.ConntentToWriteBuilder(false, false, "WebVisuURL", System.Convert.ToString(TabPage5WebVisuURL));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivBrowser", System.Convert.ToString(TabPage5ActivBrowser));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivBrowser", TabPage5ActivBrowser);
                         WriteSettings.ConntentToWriteBuilder(false, false, "StartBrowserDelayState", System.Convert.ToString(TabPage5StartBrowserDelayState));
                         WriteSettings.ConntentToWriteBuilder(false, false, "StartBrowserDelayInt", System.Convert.ToString(TabPage5StartBrowserDelayInt));
 
@@ -2650,14 +2650,14 @@ namespace WebPanelConfigXP
                         WriteSettings.ConntentToWriteBuilder(false, false, "NoPromptForUrlAtStart", System.Convert.ToString(TabPage6NoPromptForUrlAtStart));
                         WriteSettings.ConntentToWriteBuilder(false, false, "UseWinKeypad", System.Convert.ToString(TabPage6UseWinKeypad));
                         WriteSettings.ConntentToWriteBuilder(false, false, "SizeImgMem", System.Convert.ToString(TabPage6SizeImgMem));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LoadingMSG", System.Convert.ToString(TabPage6LoadingMSG));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "LoadingMSG", TabPage6LoadingMSG);
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage7", "");
                         WriteSettings.ConntentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage7DisplayModeState));
                         WriteSettings.ConntentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage7ActivateTaskbar));
                         WriteSettings.ConntentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage7HideTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "AntiAilasing", System.Convert.ToString(TabPage7AntiAilasing));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "AntiAilasing", System.Convert.ToString(TabPage7AntiAliasing));
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage8", "");
@@ -2673,7 +2673,7 @@ namespace WebPanelConfigXP
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage10", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "VncState", System.Convert.ToString(TabPAge10VncState));
+                        WriteSettings.ConntentToWriteBuilder(false, false, "VncState", System.Convert.ToString(TabPage10VncState));
                         WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
 
                         WriteSettings.ConntentToWriteBuilder(true, false, "TabPage11", "");

@@ -39,7 +39,7 @@ namespace WebPanelConfigXP.Tests
             using (Form1 form = Ui.OpenForm1())
             {
                 class_DB_Settings settings = Ui.Get<class_DB_Settings>(form, "SettingHandel");
-                settings.setTabPAge10VncState(true);
+                settings.setTabPage10VncState(true);
                 // ButtonApply_Click's actor, with the batch file's backup beside it in a folder of its own.
                 class_Actor actor = Actor(settings);
                 Ui.Set(actor, "StartFile", Ui.StartFile(settings, Ui.TempDir()));
@@ -92,11 +92,11 @@ namespace WebPanelConfigXP.Tests
             Assert.Contains(Ui.BatchFile(settings, Ui.TempDir()), l => l.StartsWith("Cscript //I ") && l.Contains("\"\"\"" + settings.LanverexDotNetAppDir + "\"\"\" 1 0"));
 
             class_Actor actor = Actor(settings);
-            settings.setTabPAge10VncState(true);
+            settings.setTabPage10VncState(true);
             Ui.Call(actor, "setVNCAutostart");
             Assert.Equal("Automatic", Row("/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
             Assert.Equal("Running", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));
-            settings.setTabPAge10VncState(false);
+            settings.setTabPage10VncState(false);
             Ui.Call(actor, "setVNCAutostart");
             Assert.Equal("Disabled", Row("/WMI/Win32_Service[Name='uvnc_service']/StartMode"));
             Assert.Equal("Stopped", Row("/WMI/Win32_Service[Name='uvnc_service']/State"));

@@ -17,7 +17,7 @@ namespace WebPanelConfigXP.Tests
         {
             class_DB_Settings settings = Ui.Get<class_DB_Settings>(form, "SettingHandel");
             Ui.Call(new class_Actor(settings), "MicroBrowser");
-            return File.ReadAllText(settings.MB_uBrwoserXML_DIR.Replace('\\', '/'));
+            return File.ReadAllText(settings.MB_uBrowserXML_DIR.Replace('\\', '/'));
         }
 
         [Fact]
@@ -121,7 +121,7 @@ namespace WebPanelConfigXP.Tests
                 class_DB_Settings read = new class_DB_Settings();
                 read.getSettings(file);
                 Assert.Equal(2, read.getTabPage7DisplayModeState());
-                Assert.Equal(1, read.getTabPage7AntiAilasing());
+                Assert.Equal(1, read.getTabPage7AntiAliasing());
                 Assert.True(read.getTabPage7HideTaskbar());
                 Assert.Equal(2, read.getTabPage8DisplayModeState());
                 Assert.True(read.getTabPage8ActivateTaskbar());

@@ -49,8 +49,8 @@ namespace WebPanelConfigXP.Tests
             saved.setTabPage5WebVisuURL("http://10.0.0.5/visu");
             saved.setTabPage5ActivBrowser("IE");
             saved.setTabPage6DisplayModeState(3);
-            saved.setTabPage7AntiAilasing(2);
-            saved.setTabPAge10VncState(true);
+            saved.setTabPage7AntiAliasing(2);
+            saved.setTabPage10VncState(true);
             saved.setDefaultLanguage("german");
             saved.setTabPage9LanverexDotTime(30);
             saved.setTabPage9LanverexDotHideStartup(0);
@@ -65,8 +65,8 @@ namespace WebPanelConfigXP.Tests
             Assert.Equal("http://10.0.0.5/visu", read.getTabPage5WebVisuURL());
             Assert.Equal("IE", read.getTabPage5ActivBrowser());
             Assert.Equal(3, read.getTabPage6DisplayModeState());
-            Assert.Equal(2, read.getTabPage7AntiAilasing());
-            Assert.True(read.getTabPAge10VncState());
+            Assert.Equal(2, read.getTabPage7AntiAliasing());
+            Assert.True(read.getTabPage10VncState());
             Assert.Equal("german", read.getDefaultLanguage());
             Assert.Equal(30, read.getTabPage9LanverexDotTime());
             Assert.Equal(0, read.getTabPage9LanverexDotHideStartup());
