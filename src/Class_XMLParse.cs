@@ -12,18 +12,18 @@ internal class Class_XMLParse
  	/// previous value in place.
  	/// </summary>
  	private string XMLFilePath = "NULL";
-	private Stack Hirarchy = new Stack();
+	private Stack Hierarchy = new Stack();
 	private ArrayList NodeList = new ArrayList();
 	
     private Object HItem = new Object();
-	private Object[] HirarchyArray = new Object[10];
+	private Object[] HierarchyArray = new Object[10];
 	private Node NodeItem = new Node();
 	public ArrayList Error = new ArrayList();
 	/// <summary>
 	/// Each entry is one writeNode that XMLWriter turns into a start tag, an end tag or a whole
 	/// element, in list order.
 	/// </summary>
-	private ArrayList ConntentToWrite = new ArrayList();
+	private ArrayList ContentToWrite = new ArrayList();
 	///Set
 	
 	//XML File path
@@ -52,19 +52,19 @@ internal class Class_XMLParse
 		this.NodeList = NodeList;
 	}
 	
-	//HirarchyArrayItem Single Item
+	//HierarchyArrayItem Single Item
 	public void setHItem(Object HItem){
 		this.HItem = HItem;
 	}
 
-	//HirarchyArrayItem Path
-	public void setHirarchyArray(Object[] HirarchyArray){
+	//HierarchyArrayItem Path
+	public void setHierarchyArray(Object[] HierarchyArray){
 		// Only arrays shorter than 10 are taken; 10 or more leave the old array and add an error.
 		// GetPath replaces this array on every call anyway.
-		if (HirarchyArray.Length < 10){
-			this.HirarchyArray = HirarchyArray;
+		if (HierarchyArray.Length < 10){
+			this.HierarchyArray = HierarchyArray;
 		}else{
-			this.Error.Add("XML Hirarchy out of range max 10 = "+HirarchyArray.Length); 	
+			this.Error.Add("XML Hirarchy out of range max 10 = "+HierarchyArray.Length); 	
 		}
 	}
 	
@@ -74,8 +74,8 @@ internal class Class_XMLParse
 	}
 
 	//Content to write
-	public void setConntentToWrite(ArrayList ConntentToWrite){
-		this.ConntentToWrite = ConntentToWrite;
+	public void setContentToWrite(ArrayList ContentToWrite){
+		this.ContentToWrite = ContentToWrite;
 	}	
 	
 	///Get
@@ -91,26 +91,24 @@ internal class Class_XMLParse
 		return this.HItem;
 	}
 	
-    public Object[] getHirarchyArray(){
-		return this.HirarchyArray;
+    public Object[] getHierarchyArray(){
+		return this.HierarchyArray;
 	}	
 	
 	public ArrayList getError(){
 		return(this.Error);	
 	}
 
-	public ArrayList getConntentToWrite(){
-		return(this.ConntentToWrite);	
+	public ArrayList getContentToWrite(){
+		return(this.ContentToWrite);	
 	}
 	
 	////////////////////////////
     private string GetPath(){
-		HirarchyArray = Hirarchy.ToArray();
+		HierarchyArray = Hierarchy.ToArray();
 		String strPath = "";
-	    int HirarchyArrayLength = 0;
-		HirarchyArrayLength = HirarchyArray.Length;
-		for (int i = 0; i < HirarchyArrayLength ; i++){
-			strPath = Convert.ToString(HirarchyArray[i])+"/"+strPath;
+		for (int i = 0; i < HierarchyArray.Length ; i++){
+			strPath = Convert.ToString(HierarchyArray[i])+"/"+strPath;
 		}
 		return strPath;
 	}	
@@ -136,14 +134,14 @@ internal class Class_XMLParse
 								NodeItem.value = "";
 								NodeList.Add(NodeItem);
 							}else{ 
-								Hirarchy.Push(XMLReader.Name);
+								Hierarchy.Push(XMLReader.Name);
 							} 
 						break;
 							
 						case XmlNodeType.EndElement:
 							if (XMLReader.IsEmptyElement){
 							}else{ 
-							Hirarchy.Pop();
+							Hierarchy.Pop();
 							} 
 							break;		
 						case XmlNodeType.Text:
@@ -175,7 +173,7 @@ internal class Class_XMLParse
 		writeNode itemToWrite =  new writeNode();
 		try{ 
 			if (File.Exists(XMLFilePath)){
-				ListToWrite = this.ConntentToWrite;
+				ListToWrite = this.ContentToWrite;
 				ListToWriteSize = ListToWrite.Count;
 				XMLWriter.Formatting = Formatting.Indented;
 				XMLWriter.WriteStartDocument(false);
@@ -199,7 +197,7 @@ internal class Class_XMLParse
 				XMLWriter.WriteEndDocument(); 
 				XMLWriter.Close(); 
 				// Cleared only after a full write, so the next write starts from an empty list.
-				this.ConntentToWrite.Clear();
+				this.ContentToWrite.Clear();
 			}else{
 				File.Create(XMLFilePath);
 				XMLWriter.Close();
@@ -210,13 +208,13 @@ internal class Class_XMLParse
 		} 
 	}//End
 	////////////////////////////////
-	public void ConntentToWriteBuilder(bool IfStartElement, bool IfEndElement, string XMLElement, string XMLElementValue){
+	public void ContentToWriteBuilder(bool IfStartElement, bool IfEndElement, string XMLElement, string XMLElementValue){
 		writeNode ElementToWrite =  new writeNode();
 		ElementToWrite.IfStartElement = IfStartElement;
 		ElementToWrite.XMLElement = XMLElement;
 		ElementToWrite.XMLElementValue = XMLElementValue;
 		ElementToWrite.ifEndElement = IfEndElement;
-		this.ConntentToWrite.Add(ElementToWrite);	
+		this.ContentToWrite.Add(ElementToWrite);	
 	}	
 }
 }

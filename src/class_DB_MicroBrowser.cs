@@ -46,10 +46,10 @@ namespace WebPanelConfigXP
 		public void Write_uBrowserXML(string path)
 		{
 			Class_XMLParse Writer = new Class_XMLParse();
-			Writer.ConntentToWriteBuilder(true, false, "uBrowser", "");
+			Writer.ContentToWriteBuilder(true, false, "uBrowser", "");
 			foreach (string key in Keys)
 			{
-				Writer.ConntentToWriteBuilder(false, false, key, (string)Values[key]);
+				Writer.ContentToWriteBuilder(false, false, key, (string)Values[key]);
 			}
 			WriteMsg(Writer, "loading_msg", loading_msg);
 			WriteMsg(Writer, "error_msg", Error_msg);
@@ -59,12 +59,12 @@ namespace WebPanelConfigXP
 
 		private void WriteMsg(Class_XMLParse Writer, string name, string[] msg)
 		{
-			Writer.ConntentToWriteBuilder(true, false, name, "");
+			Writer.ContentToWriteBuilder(true, false, name, "");
 			for (int i = 0; i < MsgSlots.Length; i++)
 			{
-				Writer.ConntentToWriteBuilder(false, false, MsgSlots[i], msg[i] == null ? "" : msg[i]);
+				Writer.ContentToWriteBuilder(false, false, MsgSlots[i], msg[i] == null ? "" : msg[i]);
 			}
-			Writer.ConntentToWriteBuilder(false, true, "EndElement", "");
+			Writer.ContentToWriteBuilder(false, true, "EndElement", "");
 		}
 
 		private void set(string key, string value)

@@ -2553,178 +2553,178 @@ namespace WebPanelConfigXP
                     // The nesting of open and "EndElement" calls builds the paths that getSettings
                     // matches, such as Settings/GUI/TabPage4/LAN1IP. Element names here must equal
                     // the keys there, or a saved value is not read back.
-                    WriteSettings.ConntentToWriteBuilder(true, false, "Settings", "");
-                    WriteSettings.ConntentToWriteBuilder(true, false, "GUI", "");
+                    WriteSettings.ContentToWriteBuilder(true, false, "Settings", "");
+                    WriteSettings.ContentToWriteBuilder(true, false, "GUI", "");
                         // Language entries sit directly under GUI, not under a TabPage element,
                         // matching the "Settings/GUI/<name>" keys read at load.
-                        WriteSettings.ConntentToWriteBuilder(false, false, "DefaultLanguage", DefaultLanguage);
+                        WriteSettings.ContentToWriteBuilder(false, false, "DefaultLanguage", DefaultLanguage);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language1Image", Language1Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu1Name", Langu1Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu1HTML", Langu1HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language1Image", Language1Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu1Name", Langu1Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu1HTML", Langu1HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language2Image", Language2Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu2Name", Langu2Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu2HTML", Langu2HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language2Image", Language2Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu2Name", Langu2Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu2HTML", Langu2HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language3Image", Language3Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu3Name", Langu3Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu3HTML", Langu3HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language3Image", Language3Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu3Name", Langu3Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu3HTML", Langu3HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language4Image", Language4Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu4Name", Langu4Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu4HTML", Langu4HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language4Image", Language4Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu4Name", Langu4Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu4HTML", Langu4HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language5Image", Language5Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu5Name", Langu5Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu5HTML", Langu5HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language5Image", Language5Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu5Name", Langu5Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu5HTML", Langu5HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language6Image", Language6Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu6Name", Langu6Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu6HTML", Langu6HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language6Image", Language6Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu6Name", Langu6Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu6HTML", Langu6HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language7Image", Language7Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu7Name", Langu7Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu7HTML", Langu7HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language7Image", Language7Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu7Name", Langu7Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu7HTML", Langu7HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language8Image", Language8Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu8Name", Langu8Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu8HTML", Langu8HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language8Image", Language8Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu8Name", Langu8Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu8HTML", Langu8HTML);
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Language9Image", Language9Image);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu9Name", Langu9Name);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "Langu9HTML", Langu9HTML);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Language9Image", Language9Image);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu9Name", Langu9Name);
+                        WriteSettings.ContentToWriteBuilder(false, false, "Langu9HTML", Langu9HTML);
 
                         // Each TabPage element is opened here and closed by the EndElement call
                         // after its values, even when it holds no values.
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage1", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "StartWithWindows", System.Convert.ToString(TabPage1_StartWithWindows));
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage1", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "StartWithWindows", System.Convert.ToString(TabPage1_StartWithWindows));
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
 
                         // TabPage2 and TabPage3 are written empty, and getSettings reads no keys
                         // under them.
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage2", "");
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage2", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage3", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage3", "");
 
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage4", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage4", "");
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1DHCP", System.Convert.ToString(TabPage4_Lan1_DHCP));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1DHCP", System.Convert.ToString(TabPage4_Lan1_DHCP));
                         // Convert.ToString turns a null IPAddress into "", so an instance from the
                         // parameterless constructor writes empty address elements.
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1IP", System.Convert.ToString(TabPage4_Lan1_IP));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1Mask", System.Convert.ToString(TabPage4Lan1SubNetMask));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1GW", System.Convert.ToString(TabPage4Lan1Gateway));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1DNS1", System.Convert.ToString(TabPage4Lan1DNS1));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN1DNS2", System.Convert.ToString(TabPage4Lan1DNS2));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1IP", System.Convert.ToString(TabPage4_Lan1_IP));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1Mask", System.Convert.ToString(TabPage4Lan1SubNetMask));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1GW", System.Convert.ToString(TabPage4Lan1Gateway));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1DNS1", System.Convert.ToString(TabPage4Lan1DNS1));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN1DNS2", System.Convert.ToString(TabPage4Lan1DNS2));
 
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2DHCP", System.Convert.ToString(TabPage4_Lan2_DHCP));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2IP", System.Convert.ToString(TabPage4_Lan2_IP));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2Mask", System.Convert.ToString(TabPage4Lan2SubNetMask));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2GW", System.Convert.ToString(TabPage4Lan2Gateway));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2DNS1", System.Convert.ToString(TabPage4Lan2DNS1));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LAN2DNS2", System.Convert.ToString(TabPage4Lan2DNS2));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2DHCP", System.Convert.ToString(TabPage4_Lan2_DHCP));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2IP", System.Convert.ToString(TabPage4_Lan2_IP));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2Mask", System.Convert.ToString(TabPage4Lan2SubNetMask));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2GW", System.Convert.ToString(TabPage4Lan2Gateway));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2DNS1", System.Convert.ToString(TabPage4Lan2DNS1));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LAN2DNS2", System.Convert.ToString(TabPage4Lan2DNS2));
 
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage5", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "StartWebWithWindows", System.Convert.ToString(TabPage5StartWebWithWindows));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "WebVisuURL", System.Convert.ToString(TabPage5WebVisuURL));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivBrowser", TabPage5ActivBrowser);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "StartBrowserDelayState", System.Convert.ToString(TabPage5StartBrowserDelayState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "StartBrowserDelayInt", System.Convert.ToString(TabPage5StartBrowserDelayInt));
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage5", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "StartWebWithWindows", System.Convert.ToString(TabPage5StartWebWithWindows));
+                        WriteSettings.ContentToWriteBuilder(false, false, "WebVisuURL", System.Convert.ToString(TabPage5WebVisuURL));
+                        WriteSettings.ContentToWriteBuilder(false, false, "ActivBrowser", TabPage5ActivBrowser);
+                        WriteSettings.ContentToWriteBuilder(false, false, "StartBrowserDelayState", System.Convert.ToString(TabPage5StartBrowserDelayState));
+                        WriteSettings.ContentToWriteBuilder(false, false, "StartBrowserDelayInt", System.Convert.ToString(TabPage5StartBrowserDelayInt));
 
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage6", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage6", "");
                         // Settings of this kind are written with Convert.ToString, so booleans
                         // appear as "True"/"False". Those are the texts the boolean reads at load
                         // accept.
-                        WriteSettings.ConntentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage6DisplayModeState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage6ActivateTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage6HideTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "NoPromptForUrlAtStart", System.Convert.ToString(TabPage6NoPromptForUrlAtStart));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "UseWinKeypad", System.Convert.ToString(TabPage6UseWinKeypad));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "SizeImgMem", System.Convert.ToString(TabPage6SizeImgMem));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LoadingMSG", TabPage6LoadingMSG);
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage6DisplayModeState));
+                        WriteSettings.ContentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage6ActivateTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage6HideTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, false, "NoPromptForUrlAtStart", System.Convert.ToString(TabPage6NoPromptForUrlAtStart));
+                        WriteSettings.ContentToWriteBuilder(false, false, "UseWinKeypad", System.Convert.ToString(TabPage6UseWinKeypad));
+                        WriteSettings.ContentToWriteBuilder(false, false, "SizeImgMem", System.Convert.ToString(TabPage6SizeImgMem));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LoadingMSG", TabPage6LoadingMSG);
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage7", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage7DisplayModeState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage7ActivateTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage7HideTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "AntiAilasing", System.Convert.ToString(TabPage7AntiAliasing));
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage7", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage7DisplayModeState));
+                        WriteSettings.ContentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage7ActivateTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage7HideTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, false, "AntiAilasing", System.Convert.ToString(TabPage7AntiAliasing));
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage8", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage8DisplayModeState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage8ActivateTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage8HideTaskbar));
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage8", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "DisplayModeState", System.Convert.ToString(TabPage8DisplayModeState));
+                        WriteSettings.ContentToWriteBuilder(false, false, "ActivateTaskbar", System.Convert.ToString(TabPage8ActivateTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, false, "HideTaskbar", System.Convert.ToString(TabPage8HideTaskbar));
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage9", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotNetState", System.Convert.ToString(TabPage9LanverexDotNetState));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotTime", System.Convert.ToString(TabPage9LanverexDotTime));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotHideStartup", System.Convert.ToString(TabPage9LanverexDotHideStartup));
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage9", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "LanverexDotNetState", System.Convert.ToString(TabPage9LanverexDotNetState));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LanverexDotTime", System.Convert.ToString(TabPage9LanverexDotTime));
+                        WriteSettings.ContentToWriteBuilder(false, false, "LanverexDotHideStartup", System.Convert.ToString(TabPage9LanverexDotHideStartup));
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage10", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "VncState", System.Convert.ToString(TabPage10VncState));
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage10", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "VncState", System.Convert.ToString(TabPage10VncState));
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
-                        WriteSettings.ConntentToWriteBuilder(true, false, "TabPage11", "");
-                        WriteSettings.ConntentToWriteBuilder(false, false, "TabPage11_EL_PRJ_File", TabPage11_EL_PRJ_File);
+                        WriteSettings.ContentToWriteBuilder(true, false, "TabPage11", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "TabPage11_EL_PRJ_File", TabPage11_EL_PRJ_File);
                         // Written as a number. At load an empty value means 0.
-                        WriteSettings.ConntentToWriteBuilder(false, false, "TabPage11_EL_Statusausgabe", System.Convert.ToString(TabPage11_EL_Statusausgabe));
+                        WriteSettings.ContentToWriteBuilder(false, false, "TabPage11_EL_Statusausgabe", System.Convert.ToString(TabPage11_EL_Statusausgabe));
                         // Written as "True"/"False". At load only exact "True" gives true.
-                        WriteSettings.ConntentToWriteBuilder(false, false, "TabPage11_EL_aLocal", System.Convert.ToString(TabPage11_EL_aLocal));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "TabPage11SEnerAutoS1", System.Convert.ToString(TabPage11SEnerAutoS1));
-                        WriteSettings.ConntentToWriteBuilder(false, false, "QuelleWebPagesDir", QuelleWebPagesDir);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ZielWebPagesDir", ZielWebPagesDir);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ECLog_XP_delay", ECLog_XP_delay);
-                        WriteSettings.ConntentToWriteBuilder(false, false, "ECLog_GUI", ECLog_GUI);
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, false, "TabPage11_EL_aLocal", System.Convert.ToString(TabPage11_EL_aLocal));
+                        WriteSettings.ContentToWriteBuilder(false, false, "TabPage11SEnerAutoS1", System.Convert.ToString(TabPage11SEnerAutoS1));
+                        WriteSettings.ContentToWriteBuilder(false, false, "QuelleWebPagesDir", QuelleWebPagesDir);
+                        WriteSettings.ContentToWriteBuilder(false, false, "ZielWebPagesDir", ZielWebPagesDir);
+                        WriteSettings.ContentToWriteBuilder(false, false, "ECLog_XP_delay", ECLog_XP_delay);
+                        WriteSettings.ContentToWriteBuilder(false, false, "ECLog_GUI", ECLog_GUI);
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
                     // Closes GUI.
-                    WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                    WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
                     // The adapter settings form a second branch beside GUI, read back under
                     // "Settings/Interface/Ethernet/".
-                    WriteSettings.ConntentToWriteBuilder(true, false, "Interface", "");
-                        WriteSettings.ConntentToWriteBuilder(true, false, "Ethernet", "");
-                            WriteSettings.ConntentToWriteBuilder(false, false, "ETH0", DescriptionETH0);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "Interface0GatewayCostMetric", System.Convert.ToString(Interface0GatewayCostMetric));
-                            WriteSettings.ConntentToWriteBuilder(false, false, "ETH1", DescriptionETH1);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "Interface1GatewayCostMetric", System.Convert.ToString(Interface1GatewayCostMetric));
+                    WriteSettings.ContentToWriteBuilder(true, false, "Interface", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "Ethernet", "");
+                            WriteSettings.ContentToWriteBuilder(false, false, "ETH0", DescriptionETH0);
+                            WriteSettings.ContentToWriteBuilder(false, false, "Interface0GatewayCostMetric", System.Convert.ToString(Interface0GatewayCostMetric));
+                            WriteSettings.ContentToWriteBuilder(false, false, "ETH1", DescriptionETH1);
+                            WriteSettings.ContentToWriteBuilder(false, false, "Interface1GatewayCostMetric", System.Convert.ToString(Interface1GatewayCostMetric));
                             // Written as "True"/"False", both of which the load accepts.
-                            WriteSettings.ConntentToWriteBuilder(false, false, "ETHAutoDetect", System.Convert.ToString(ETHAutoDetect));
+                            WriteSettings.ContentToWriteBuilder(false, false, "ETHAutoDetect", System.Convert.ToString(ETHAutoDetect));
 
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
                     // Closes Interface after Ethernet.
-                    WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                    WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
 
 
                     // Program paths are read back under "Settings/Apps/Dir/". On load each is kept
                     // only if the file exists.
-                    WriteSettings.ConntentToWriteBuilder(true, false, "Apps", "");
-                        WriteSettings.ConntentToWriteBuilder(true, false, "Dir", "");
-                            WriteSettings.ConntentToWriteBuilder(false, false, "TsharcAppDir", TsharcAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "RotateAppDir", RotateAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "MicroBrowserAppDir", MicroBrowserAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "JavaViewerAppDir", JavaViewerAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "InternetExplorerAppDir", InternetExplorerAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "LanverexDotNetAppDir", LanverexDotNetAppDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "ScriptDir", ScriptDir);
-                            WriteSettings.ConntentToWriteBuilder(false, false, "ECLog_XP_Path", ECLog_XP_Path);
+                    WriteSettings.ContentToWriteBuilder(true, false, "Apps", "");
+                        WriteSettings.ContentToWriteBuilder(true, false, "Dir", "");
+                            WriteSettings.ContentToWriteBuilder(false, false, "TsharcAppDir", TsharcAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "RotateAppDir", RotateAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "MicroBrowserAppDir", MicroBrowserAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "JavaViewerAppDir", JavaViewerAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "InternetExplorerAppDir", InternetExplorerAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "LanverexDotNetAppDir", LanverexDotNetAppDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "ScriptDir", ScriptDir);
+                            WriteSettings.ContentToWriteBuilder(false, false, "ECLog_XP_Path", ECLog_XP_Path);
 
-                        WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                        WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
                     // Closes Apps after Dir. The root Settings element is left for XMLWriter.
-                    WriteSettings.ConntentToWriteBuilder(false, true, "EndElement", "");
+                    WriteSettings.ContentToWriteBuilder(false, true, "EndElement", "");
 
                     // Nothing reaches the file until this call. The calls above only collect
                     // content.

@@ -19,12 +19,12 @@ namespace WebPanelConfigXP.Tests
         {
             string file = Path.Combine(Ui.TempDir(), "t.xml");
             Class_XMLParse writer = new Class_XMLParse();
-            writer.ConntentToWriteBuilder(true, false, "Settings", "");
-            writer.ConntentToWriteBuilder(true, false, "GUI", "");
-            writer.ConntentToWriteBuilder(false, false, "DefaultLanguage", "german");
-            writer.ConntentToWriteBuilder(false, false, "Empty", "");
-            writer.ConntentToWriteBuilder(false, true, "EndElement", "");
-            writer.ConntentToWriteBuilder(false, false, "Top", "1");
+            writer.ContentToWriteBuilder(true, false, "Settings", "");
+            writer.ContentToWriteBuilder(true, false, "GUI", "");
+            writer.ContentToWriteBuilder(false, false, "DefaultLanguage", "german");
+            writer.ContentToWriteBuilder(false, false, "Empty", "");
+            writer.ContentToWriteBuilder(false, true, "EndElement", "");
+            writer.ContentToWriteBuilder(false, false, "Top", "1");
             writer.XMLWriter(file);
 
             Class_XMLParse reader = new Class_XMLParse();
