@@ -63,7 +63,7 @@ namespace WebPanelConfigXP
 
 		/// <summary>
 		/// Set to "1" or "0" by the activation checkbox handler, which copies it into slot 0 of
-		/// VarloadingMSG; OK stores that slot.
+		/// VarErrorMSG; OK stores that slot.
 		/// </summary>
 		private string enable = "0";
 		private string MicroBrowserDir = "";
@@ -72,8 +72,8 @@ namespace WebPanelConfigXP
 		/// text with position and size, "2" text box hidden), 2 message text, 3 to 6 X, Y, width,
 		/// height, 7 to 9 background red, green, blue, 10 to 12 foreground red, green, blue.
 		/// </summary>
-		private string[] VarloadingMSG=new string[13];
-		private string[] VarloadingMSGBackUp=new string[13];
+		private string[] VarErrorMSG=new string[13];
+		private string[] VarErrorMSGBackUp=new string[13];
 		private class_DB_Settings SettingHandel=new class_DB_Settings();
 		public ErrorMSG()
 		{
@@ -86,18 +86,18 @@ namespace WebPanelConfigXP
 		/// <summary>
 		/// Loads the stored error message settings and fills the controls; they come from the
 		/// getter, which also has slots when no uBrowser.xml was read. setValues must run
-		/// before setColers so the trackbars and text boxes hold the stored numbers when the
+		/// before setColors so the trackbars and text boxes hold the stored numbers when the
 		/// preview is drawn.
 		/// </summary>
 		public ErrorMSG(class_DB_Settings SettingHandel)
 		{
 			InitializeComponent();
 			this.SettingHandel=SettingHandel;
-			VarloadingMSG=SettingHandel.getUBrowserEMSG();
-			VarloadingMSGBackUp=SettingHandel.MB_Error_MSG;
+			VarErrorMSG=SettingHandel.getUBrowserEMSG();
+			VarErrorMSGBackUp=SettingHandel.MB_Error_MSG;
 			MicroBrowserDir=SettingHandel.MicroBrowserAppDir;
 			setValues();
-			setColers();
+			setColors();
 		}
 
 		/// <summary>
@@ -106,11 +106,11 @@ namespace WebPanelConfigXP
 		/// </summary>
 		public void loadSettingHandel(class_DB_Settings SettingHandel){
 			this.SettingHandel=SettingHandel;
-			VarloadingMSG=SettingHandel.getUBrowserEMSG();
-			VarloadingMSGBackUp=SettingHandel.MB_Error_MSG;
+			VarErrorMSG=SettingHandel.getUBrowserEMSG();
+			VarErrorMSGBackUp=SettingHandel.MB_Error_MSG;
 			MicroBrowserDir=SettingHandel.MicroBrowserAppDir;
 			setValues();
-			setColers();
+			setColors();
 		}
 		/// <summary>
 		/// Die verwendeten Ressourcen bereinigen.
@@ -677,12 +677,11 @@ namespace WebPanelConfigXP
 			if (colorDialog1.ShowDialog () != DialogResult.OK) {
 				return;
 			}
-			Color collor = new Color();
-			collor = colorDialog1.Color;
-			VarloadingMSG[10]= Convert.ToString (collor.R);
-			VarloadingMSG[11] = Convert.ToString (collor.G);
-			VarloadingMSG[12] = Convert.ToString (collor.B);
-			setColers();
+			Color color = colorDialog1.Color;
+			VarErrorMSG[10]= Convert.ToString (color.R);
+			VarErrorMSG[11] = Convert.ToString (color.G);
+			VarErrorMSG[12] = Convert.ToString (color.B);
+			setColors();
 			setValues();
 		}
 
@@ -694,12 +693,11 @@ namespace WebPanelConfigXP
 			if (colorDialog1.ShowDialog () != DialogResult.OK) {
 				return;
 			}
-			Color collor = new Color();
-			collor = colorDialog1.Color;
-			VarloadingMSG[7] = Convert.ToString (collor.R);
-			VarloadingMSG[8] = Convert.ToString (collor.G);
-			VarloadingMSG[9] = Convert.ToString (collor.B);
-			setColers();
+			Color color = colorDialog1.Color;
+			VarErrorMSG[7] = Convert.ToString (color.R);
+			VarErrorMSG[8] = Convert.ToString (color.G);
+			VarErrorMSG[9] = Convert.ToString (color.B);
+			setColors();
 			setValues();
 		}
 
@@ -710,9 +708,9 @@ namespace WebPanelConfigXP
 		private void Bfgnd_TB_Red_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[10]= Convert.ToString(Bfgnd_TB_Red.Value);
-				Bfgnd_TextB_Red.Text=Convert.ToString(VarloadingMSG[10]);
-				setColers();
+				VarErrorMSG[10]= Convert.ToString(Bfgnd_TB_Red.Value);
+				Bfgnd_TextB_Red.Text=VarErrorMSG[10];
+				setColors();
 			}
 			catch{
 			}
@@ -727,21 +725,21 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bfgnd_TB_Red.Value = Convert.ToInt32(Bfgnd_TextB_Red.Text);
-				VarloadingMSG[10]=Convert.ToString(Bfgnd_TextB_Red.Text);
-				setColers();
+				VarErrorMSG[10]=Bfgnd_TextB_Red.Text;
+				setColors();
 
 			}
 			catch{
-				Bfgnd_TextB_Red.Text=VarloadingMSG[10];
+				Bfgnd_TextB_Red.Text=VarErrorMSG[10];
 			}
 		}
 
 		private void Bfgnd_TB_Green_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[11]= Convert.ToString(Bfgnd_TB_Green.Value);
-				Bfgnd_TextB_Green.Text=Convert.ToString(VarloadingMSG[11]);
-				setColers();
+				VarErrorMSG[11]= Convert.ToString(Bfgnd_TB_Green.Value);
+				Bfgnd_TextB_Green.Text=VarErrorMSG[11];
+				setColors();
 
 			}
 			catch{
@@ -752,20 +750,20 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bfgnd_TB_Green.Value = Convert.ToInt32(Bfgnd_TextB_Green.Text);
-				VarloadingMSG[11]=Convert.ToString(Bfgnd_TextB_Green.Text);
-				setColers();
+				VarErrorMSG[11]=Bfgnd_TextB_Green.Text;
+				setColors();
 			}
 			catch{
-				Bfgnd_TextB_Green.Text=VarloadingMSG[11];
+				Bfgnd_TextB_Green.Text=VarErrorMSG[11];
 			}
 		}
 
 		private void Bfgnd_TB_Blue_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[12]= Convert.ToString(Bfgnd_TB_Blue.Value);
-				Bfgnd_TextB_Blue.Text=Convert.ToString(VarloadingMSG[12]);
-				setColers();
+				VarErrorMSG[12]= Convert.ToString(Bfgnd_TB_Blue.Value);
+				Bfgnd_TextB_Blue.Text=VarErrorMSG[12];
+				setColors();
 			}
 			catch{
 			}
@@ -775,20 +773,20 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bfgnd_TB_Blue.Value = Convert.ToInt32(Bfgnd_TextB_Blue.Text);
-				VarloadingMSG[12]=Convert.ToString(Bfgnd_TextB_Blue.Text);
-				setColers();
+				VarErrorMSG[12]=Bfgnd_TextB_Blue.Text;
+				setColors();
 			}
 			catch{
-				Bfgnd_TextB_Blue.Text=VarloadingMSG[12];
+				Bfgnd_TextB_Blue.Text=VarErrorMSG[12];
 			}
 		}
 
 		private void Bbgnd_TB_Red_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[7]= Convert.ToString(Bbgnd_TB_Red.Value);
-				Bbgnd_TextB_Red.Text=Convert.ToString(VarloadingMSG[7]);
-				setColers();
+				VarErrorMSG[7]= Convert.ToString(Bbgnd_TB_Red.Value);
+				Bbgnd_TextB_Red.Text=VarErrorMSG[7];
+				setColors();
 
 			}
 			catch{
@@ -799,20 +797,20 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bbgnd_TB_Red.Value = Convert.ToInt32(Bbgnd_TextB_Red.Text);
-				VarloadingMSG[7]=Convert.ToString(Bbgnd_TextB_Red.Text);
-				setColers();
+				VarErrorMSG[7]=Bbgnd_TextB_Red.Text;
+				setColors();
 			}
 			catch{
-				Bbgnd_TextB_Red.Text=VarloadingMSG[7];
+				Bbgnd_TextB_Red.Text=VarErrorMSG[7];
 			}
 		}
 
 		private void Bbgnd_TB_Green_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[8]= Convert.ToString(Bbgnd_TB_Green.Value);
-				Bbgnd_TextB_Green.Text=Convert.ToString(VarloadingMSG[8]);
-				setColers();
+				VarErrorMSG[8]= Convert.ToString(Bbgnd_TB_Green.Value);
+				Bbgnd_TextB_Green.Text=VarErrorMSG[8];
+				setColors();
 
 			}
 			catch{
@@ -823,20 +821,20 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bbgnd_TB_Green.Value = Convert.ToInt32(Bbgnd_TextB_Green.Text);
-				VarloadingMSG[8]=Convert.ToString(Bbgnd_TextB_Green.Text);
-				setColers();
+				VarErrorMSG[8]=Bbgnd_TextB_Green.Text;
+				setColors();
 			}
 			catch{
-				Bbgnd_TextB_Green.Text=VarloadingMSG[8];
+				Bbgnd_TextB_Green.Text=VarErrorMSG[8];
 			}
 		}
 
 		private void Bbgnd_TB_Blue_ValueChanged(object sender, System.EventArgs e)
 		{
 			try{
-				VarloadingMSG[9]= Convert.ToString(Bbgnd_TB_Blue.Value);
-				Bbgnd_TextB_Blue.Text=Convert.ToString(VarloadingMSG[9]);
-				setColers();
+				VarErrorMSG[9]= Convert.ToString(Bbgnd_TB_Blue.Value);
+				Bbgnd_TextB_Blue.Text=VarErrorMSG[9];
+				setColors();
 			}
 			catch{
 			}
@@ -847,11 +845,11 @@ namespace WebPanelConfigXP
 		{
 			try{
 				Bbgnd_TB_Blue.Value = Convert.ToInt32(Bbgnd_TextB_Blue.Text);
-				VarloadingMSG[9]=Convert.ToString(Bbgnd_TextB_Blue.Text);
-				setColers();
+				VarErrorMSG[9]=Bbgnd_TextB_Blue.Text;
+				setColors();
 			}
 			catch{
-				Bbgnd_TextB_Blue.Text=VarloadingMSG[9];
+				Bbgnd_TextB_Blue.Text=VarErrorMSG[9];
 			}
 		}
 
@@ -860,10 +858,10 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void Creator(){
 			if (MB_GB_All_set_activ.Checked == true) {
-				VarloadingMSG[0] = "1";
+				VarErrorMSG[0] = "1";
 				MB_Disabled_all(false);
 			} else {
-				VarloadingMSG[0] = "0";
+				VarErrorMSG[0] = "0";
 				MB_Disabled_all(true);
 			}
 		}
@@ -951,7 +949,7 @@ namespace WebPanelConfigXP
 				enable = "0";
 				MB_Disabled_all(true);
 			}
-			VarloadingMSG[0] = enable;
+			VarErrorMSG[0] = enable;
 		}
 
 		private void MB_GB_MM_File_S_Click(object sender, System.EventArgs e)
@@ -965,7 +963,7 @@ namespace WebPanelConfigXP
 		private void MB_GB_MM_TPAS_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (MB_GB_MM_TPAS.Checked) {
-				VarloadingMSG[1]="1";
+				VarErrorMSG[1]="1";
 				MB_ChangeInput();
 			}
 		}
@@ -976,7 +974,7 @@ namespace WebPanelConfigXP
 		private void MB_GB_MM_align_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (MB_GB_MM_align.Checked) {
-				VarloadingMSG[1]="0";
+				VarErrorMSG[1]="0";
 				MB_ChangeInput();
 			}
 		}
@@ -987,27 +985,27 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_MM_Text_E_Leave(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[2]=MB_GB_MM_Text_E.Text;
+			VarErrorMSG[2]=MB_GB_MM_Text_E.Text;
 		}
 
 		private void MB_GB_MM_X_Leave(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[3]=MB_GB_MM_X.Text;
+			VarErrorMSG[3]=MB_GB_MM_X.Text;
 		}
 
 		private void MB_GB_MM_Y_Leave(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[4]=MB_GB_MM_Y.Text;
+			VarErrorMSG[4]=MB_GB_MM_Y.Text;
 		}
 
 		private void MB_GB_MM_W_Leave(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[5]=MB_GB_MM_W.Text;
+			VarErrorMSG[5]=MB_GB_MM_W.Text;
 		}
 
 		private void MB_GB_MM_H_Leave(object sender, System.EventArgs e)
 		{
-			VarloadingMSG[6]=MB_GB_MM_H.Text;
+			VarErrorMSG[6]=MB_GB_MM_H.Text;
 		}
 
 		/// <summary>
@@ -1015,9 +1013,9 @@ namespace WebPanelConfigXP
 		/// outside 0 to 255, and Convert.ToInt32 throws for non-numeric text. Example: slots 7 to 9
 		/// "0","0","255" give a blue background.
 		/// </summary>
-		private void setColers(){
-			Color colBG=Color.FromArgb(Convert.ToInt32(VarloadingMSG[7]),Convert.ToInt32(VarloadingMSG[8]),Convert.ToInt32(VarloadingMSG[9]));
-			Color colFG=Color.FromArgb(Convert.ToInt32(VarloadingMSG[10]),Convert.ToInt32(VarloadingMSG[11]),Convert.ToInt32(VarloadingMSG[12]));
+		private void setColors(){
+			Color colBG=Color.FromArgb(Convert.ToInt32(VarErrorMSG[7]),Convert.ToInt32(VarErrorMSG[8]),Convert.ToInt32(VarErrorMSG[9]));
+			Color colFG=Color.FromArgb(Convert.ToInt32(VarErrorMSG[10]),Convert.ToInt32(VarErrorMSG[11]),Convert.ToInt32(VarErrorMSG[12]));
 			MB_GB_picBoxLabel.ForeColor=colFG;
 			MB_GB_picBox.BackColor=colBG;
 
@@ -1031,7 +1029,7 @@ namespace WebPanelConfigXP
 		/// so slots 0 to 1 and 7 to 12 are rewritten from the controls as a side effect.
 		/// </summary>
 		private void setValues(){
-			if (VarloadingMSG[0]=="0"){
+			if (VarErrorMSG[0]=="0"){
 				MB_GB_All_set_activ.Checked=false;
 				// An already unchecked box raises no event, so the inputs are disabled here too.
 				MB_Disabled_all(true);
@@ -1039,38 +1037,38 @@ namespace WebPanelConfigXP
 				MB_GB_All_set_activ.Checked=true;
 			}
 			// Any mode other than "0" or "1" leaves both radio buttons unchecked.
-			if (VarloadingMSG[1]=="0"){
+			if (VarErrorMSG[1]=="0"){
 				MB_GB_MM_align.Checked = true;
-				MB_GB_MM_Text_E.Text = VarloadingMSG[2];
-			} else if (VarloadingMSG[1]=="1") {
+				MB_GB_MM_Text_E.Text = VarErrorMSG[2];
+			} else if (VarErrorMSG[1]=="1") {
 				MB_GB_MM_TPAS.Checked=true;
-				MB_GB_MM_Text_E.Text=VarloadingMSG[2];
+				MB_GB_MM_Text_E.Text=VarErrorMSG[2];
 			} else {
 				MB_GB_MM_align.Checked = false;
 				MB_GB_MM_TPAS.Checked = false;
-				MB_GB_MM_Text_E.Text = VarloadingMSG[2];
+				MB_GB_MM_Text_E.Text = VarErrorMSG[2];
 			}
-			MB_GB_MM_Text_E.Text = VarloadingMSG[2];
-			Bfgnd_TextB_Red.Text  =	VarloadingMSG[10];
-			Bfgnd_TextB_Green.Text=	VarloadingMSG[11];
-			Bfgnd_TextB_Blue.Text=	VarloadingMSG[12];
-			Bbgnd_TextB_Red.Text=	VarloadingMSG[7];
-			Bbgnd_TextB_Green.Text=	VarloadingMSG[8];
-			Bbgnd_TextB_Blue.Text=	VarloadingMSG[9];
+			MB_GB_MM_Text_E.Text = VarErrorMSG[2];
+			Bfgnd_TextB_Red.Text  =	VarErrorMSG[10];
+			Bfgnd_TextB_Green.Text=	VarErrorMSG[11];
+			Bfgnd_TextB_Blue.Text=	VarErrorMSG[12];
+			Bbgnd_TextB_Red.Text=	VarErrorMSG[7];
+			Bbgnd_TextB_Green.Text=	VarErrorMSG[8];
+			Bbgnd_TextB_Blue.Text=	VarErrorMSG[9];
 			// Each Value assignment fires the matching ValueChanged handler, which writes the slot
 			// and text box back and redraws the preview.
-			Bfgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[10]);
-			Bfgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[11]);
-			Bfgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[12]);
-			Bbgnd_TB_Red.Value = Convert.ToInt32(VarloadingMSG[7]);
-			Bbgnd_TB_Green.Value = Convert.ToInt32(VarloadingMSG[8]);
-			Bbgnd_TB_Blue.Value = Convert.ToInt32(VarloadingMSG[9]);
+			Bfgnd_TB_Red.Value = Convert.ToInt32(VarErrorMSG[10]);
+			Bfgnd_TB_Green.Value = Convert.ToInt32(VarErrorMSG[11]);
+			Bfgnd_TB_Blue.Value = Convert.ToInt32(VarErrorMSG[12]);
+			Bbgnd_TB_Red.Value = Convert.ToInt32(VarErrorMSG[7]);
+			Bbgnd_TB_Green.Value = Convert.ToInt32(VarErrorMSG[8]);
+			Bbgnd_TB_Blue.Value = Convert.ToInt32(VarErrorMSG[9]);
 			// In mode "0" the radio button handler has already reset slots 3 to 6 to "0" by the
 			// time these lines read them.
-			MB_GB_MM_X.Text=VarloadingMSG[3];
-			MB_GB_MM_Y.Text=VarloadingMSG[4];
-			MB_GB_MM_W.Text=VarloadingMSG[5];
-			MB_GB_MM_H.Text=VarloadingMSG[6];
+			MB_GB_MM_X.Text=VarErrorMSG[3];
+			MB_GB_MM_Y.Text=VarErrorMSG[4];
+			MB_GB_MM_W.Text=VarErrorMSG[5];
+			MB_GB_MM_H.Text=VarErrorMSG[6];
 		}
 
 		/// <summary>
@@ -1079,14 +1077,14 @@ namespace WebPanelConfigXP
 		/// to both slots and boxes.
 		/// </summary>
 		private void MB_ChangeInput(){
-			if (VarloadingMSG[1]=="1") {
+			if (VarErrorMSG[1]=="1") {
 				MB_GB_MM_Text_E.Show();
 				MB_GB_MM_Text_E.Enabled=true;
 				MB_GB_MM_X.Enabled=true;
 				MB_GB_MM_Y.Enabled=true;
 				MB_GB_MM_W.Enabled=true;
 				MB_GB_MM_H.Enabled=true;
-			} else if (VarloadingMSG[1]=="2") {
+			} else if (VarErrorMSG[1]=="2") {
 				MB_GB_MM_Text_E.Show();
 				MB_GB_MM_Text_E.Enabled=false;
 				MB_GB_MM_X.Enabled=true;
@@ -1101,30 +1099,29 @@ namespace WebPanelConfigXP
 				MB_GB_MM_Y.Enabled = false;
 				MB_GB_MM_W.Enabled = false;
 				MB_GB_MM_H.Enabled = false;
-				VarloadingMSG[3]="0";
-				VarloadingMSG[4]="0";
-				VarloadingMSG[5]="0";
-				VarloadingMSG[6]="0";
-				MB_GB_MM_X.Text=VarloadingMSG[3];
-				MB_GB_MM_Y.Text=VarloadingMSG[4];
-				MB_GB_MM_W.Text=VarloadingMSG[5];
-				MB_GB_MM_H.Text=VarloadingMSG[6];
+				VarErrorMSG[3]="0";
+				VarErrorMSG[4]="0";
+				VarErrorMSG[5]="0";
+				VarErrorMSG[6]="0";
+				MB_GB_MM_X.Text=VarErrorMSG[3];
+				MB_GB_MM_Y.Text=VarErrorMSG[4];
+				MB_GB_MM_W.Text=VarErrorMSG[5];
+				MB_GB_MM_H.Text=VarErrorMSG[6];
 			}
 		}
 
 		/// <summary>
 		/// Splits a backslash path into name and directory with a trailing backslash. Example:
 		/// "C:\a\b\f.exe" gives ["f.exe", "C:\a\b\"]. The path needs at least one non-empty
-		/// segment, otherwise indexing dummy with Length-1 throws.
+		/// segment, otherwise indexing Parts with Length-1 throws.
 		/// </summary>
 		private string[] DirSteps (string Dir){
 			StringBuilder newStr=new StringBuilder();
 			string[] Return=new string[2];
-			string[] dummy=new string[50];
-			dummy=Dir.Split(@"\".ToCharArray(),StringSplitOptions.RemoveEmptyEntries);
-			Return[0]=dummy[dummy.Length-1];//Name
-			for (int i=0; i<dummy.Length-1; i++){//Dir
-				newStr.Append(dummy[i]);
+			string[] Parts=Dir.Split(@"\".ToCharArray(),StringSplitOptions.RemoveEmptyEntries);
+			Return[0]=Parts[Parts.Length-1];//Name
+			for (int i=0; i<Parts.Length-1; i++){//Dir
+				newStr.Append(Parts[i]);
 				newStr.Append(@"\");
 			}
 			Return[1]=newStr.ToString();
@@ -1137,7 +1134,7 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_Cancel_Click(object sender, System.EventArgs e)
 		{
-			VarloadingMSG=SettingHandel.getUBrowserEMSG();
+			VarErrorMSG=SettingHandel.getUBrowserEMSG();
 			this.Visible=false;
 			setValues();
 		}
@@ -1148,7 +1145,7 @@ namespace WebPanelConfigXP
 		/// </summary>
 		private void MB_GB_OK_Click(object sender, System.EventArgs e)
 		{
-			SettingHandel.setUBrowserEMSG(VarloadingMSG);
+			SettingHandel.setUBrowserEMSG(VarErrorMSG);
 			this.Visible=false;
 			setValues();
 		}

@@ -690,7 +690,7 @@ namespace WebPanelConfigXP
 
             //Form setzen
             setValues();
-            setColers();
+            setColors();
         }
        
 
@@ -701,12 +701,11 @@ namespace WebPanelConfigXP
                 return;
             }
 
-            Color TColor = new Color();
-            TColor = colorDialog1.Color;
+            Color TColor = colorDialog1.Color;
             VarloadingMSG[10] = TColor.R.ToString();
             VarloadingMSG[11] = TColor.G.ToString();
             VarloadingMSG[12] = TColor.B.ToString();
-            setColers();
+            setColors();
             setValues();
         }
 
@@ -717,12 +716,11 @@ namespace WebPanelConfigXP
                 return;
             }
 
-            Color TColor = new Color();
-            TColor = colorDialog1.Color;
+            Color TColor = colorDialog1.Color;
             VarloadingMSG[7] = TColor.R.ToString();
             VarloadingMSG[8] = TColor.G.ToString();
             VarloadingMSG[9] = TColor.B.ToString();
-            setColers();
+            setColors();
             setValues();
         }
 
@@ -731,8 +729,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[10] = Convert.ToString(Bfgnd_TB_Red.Value);
-                Bfgnd_TextB_Red.Text = Convert.ToString(VarloadingMSG[10]);
-                setColers();
+                Bfgnd_TextB_Red.Text = VarloadingMSG[10];
+                setColors();
             }
             catch
             {
@@ -746,8 +744,8 @@ namespace WebPanelConfigXP
                 // Here and in the other colour boxes: stored only once the slider has taken the
                 // value; else the box shows the stored value again.
                 Bfgnd_TB_Red.Value = Convert.ToInt32(Bfgnd_TextB_Red.Text);
-                VarloadingMSG[10] = Convert.ToString(Bfgnd_TextB_Red.Text);
-                setColers();
+                VarloadingMSG[10] = Bfgnd_TextB_Red.Text;
+                setColors();
             }
             catch
             {
@@ -760,8 +758,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[11] = Convert.ToString(Bfgnd_TB_Green.Value);
-                Bfgnd_TextB_Green.Text = Convert.ToString(VarloadingMSG[11]);
-                setColers();
+                Bfgnd_TextB_Green.Text = VarloadingMSG[11];
+                setColors();
             }
             catch
             {
@@ -773,8 +771,8 @@ namespace WebPanelConfigXP
             try
             {
                 Bfgnd_TB_Green.Value = Convert.ToInt32(Bfgnd_TextB_Green.Text);
-                VarloadingMSG[11] = Convert.ToString(Bfgnd_TextB_Green.Text);
-                setColers();
+                VarloadingMSG[11] = Bfgnd_TextB_Green.Text;
+                setColors();
             }
             catch
             {
@@ -787,8 +785,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[12] = Convert.ToString(Bfgnd_TB_Blue.Value);
-                Bfgnd_TextB_Blue.Text = Convert.ToString(VarloadingMSG[12]);
-                setColers();
+                Bfgnd_TextB_Blue.Text = VarloadingMSG[12];
+                setColors();
             }
             catch
             {
@@ -800,8 +798,8 @@ namespace WebPanelConfigXP
             try
             {
                 Bfgnd_TB_Blue.Value = Convert.ToInt32(Bfgnd_TextB_Blue.Text);
-                VarloadingMSG[12] = Convert.ToString(Bfgnd_TextB_Blue.Text);
-                setColers();
+                VarloadingMSG[12] = Bfgnd_TextB_Blue.Text;
+                setColors();
             }
             catch
             {
@@ -814,8 +812,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[7] = Convert.ToString(Bbgnd_TB_Red.Value);
-                Bbgnd_TextB_Red.Text = Convert.ToString(VarloadingMSG[7]);
-                setColers();
+                Bbgnd_TextB_Red.Text = VarloadingMSG[7];
+                setColors();
             }
             catch
             {
@@ -827,8 +825,8 @@ namespace WebPanelConfigXP
             try
             {
                 Bbgnd_TB_Red.Value = Convert.ToInt32(Bbgnd_TextB_Red.Text);
-                VarloadingMSG[7] = Convert.ToString(Bbgnd_TextB_Red.Text);
-                setColers();
+                VarloadingMSG[7] = Bbgnd_TextB_Red.Text;
+                setColors();
             }
             catch
             {
@@ -841,8 +839,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[8] = Convert.ToString(Bbgnd_TB_Green.Value);
-                Bbgnd_TextB_Green.Text = Convert.ToString(VarloadingMSG[8]);
-                setColers();
+                Bbgnd_TextB_Green.Text = VarloadingMSG[8];
+                setColors();
             }
             catch
             {
@@ -854,8 +852,8 @@ namespace WebPanelConfigXP
             try
             {
                 Bbgnd_TB_Green.Value = Convert.ToInt32(Bbgnd_TextB_Green.Text);
-                VarloadingMSG[8] = Convert.ToString(Bbgnd_TextB_Green.Text);
-                setColers();
+                VarloadingMSG[8] = Bbgnd_TextB_Green.Text;
+                setColors();
             }
             catch
             {
@@ -868,8 +866,8 @@ namespace WebPanelConfigXP
             try
             {
                 VarloadingMSG[9] = Convert.ToString(Bbgnd_TB_Blue.Value);
-                Bbgnd_TextB_Blue.Text = Convert.ToString(VarloadingMSG[9]);
-                setColers();
+                Bbgnd_TextB_Blue.Text = VarloadingMSG[9];
+                setColors();
             }
             catch
             {
@@ -881,8 +879,8 @@ namespace WebPanelConfigXP
             try
             {
                 Bbgnd_TB_Blue.Value = Convert.ToInt32(Bbgnd_TextB_Blue.Text);
-                VarloadingMSG[9] = Convert.ToString(Bbgnd_TextB_Blue.Text);
-                setColers();
+                VarloadingMSG[9] = Bbgnd_TextB_Blue.Text;
+                setColors();
             }
             catch
             {
@@ -1002,29 +1000,26 @@ namespace WebPanelConfigXP
             {
                 return;
             }
-            String[] Stupl = new String[1];
-            String[] Stupl2 = new String[1];
+            String[] SelectedFile = DirSteps(openFileDialog1.FileName);
+            String[] BrowserFolder = DirSteps(MicroBrowserDir);
 
-            Stupl = DirSteps(openFileDialog1.FileName.ToString());
-            Stupl2 = DirSteps(MicroBrowserDir);
-
-            if (Stupl[0].EndsWith(".gif") == true)
+            if (SelectedFile[0].EndsWith(".gif") == true)
             {
-                VarloadingMSG[2] = Stupl[0];
+                VarloadingMSG[2] = SelectedFile[0];
                 MB_GB_MM_File_E.Text = VarloadingMSG[2];
 
                 try
                 {
-                    File.Copy(Stupl[1] + Stupl[0], Stupl2[1] + Stupl[0]);
+                    File.Copy(SelectedFile[1] + SelectedFile[0], BrowserFolder[1] + SelectedFile[0]);
 
-                    VarloadingMSG[2] = Stupl[0];
+                    VarloadingMSG[2] = SelectedFile[0];
                     MB_GB_MM_File_E.Text = VarloadingMSG[2];
                 }
                 catch (Exception t1)
                 {
-                    if (File.Exists(Stupl2[1] + Stupl[0]) == true)
+                    if (File.Exists(BrowserFolder[1] + SelectedFile[0]) == true)
                     {
-                        VarloadingMSG[2] = Stupl[0];
+                        VarloadingMSG[2] = SelectedFile[0];
                         MB_GB_MM_File_E.Text = VarloadingMSG[2];
                     }
                     else
@@ -1091,7 +1086,7 @@ namespace WebPanelConfigXP
 
         /// <summary>
         /// Colors <summary>
-        private void setColers()
+        private void setColors()
         {
             Color MB_GB_picBackColor = Color.FromArgb(Convert.ToInt32(VarloadingMSG[7]), Convert.ToInt32(VarloadingMSG[8]), Convert.ToInt32(VarloadingMSG[9]));
             Color MB_GB_picForeColor = Color.FromArgb(Convert.ToInt32(VarloadingMSG[10]), Convert.ToInt32(VarloadingMSG[11]), Convert.ToInt32(VarloadingMSG[12]));
@@ -1239,8 +1234,7 @@ namespace WebPanelConfigXP
         {
             StringBuilder Band = new StringBuilder();
             String[] Array = new String[2];
-            String[] Datei = new String[50];
-            Datei = Dir.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            String[] Datei = Dir.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
             Array[0] = Datei[Datei.Length - 1];
 
             for (int counter = 0; counter < Datei.Length - 1; counter++)
