@@ -310,15 +310,13 @@ namespace WebPanelConfigXP
 		/// <returns></returns>
 		private byte[] getRegKeyByte(string Name,Microsoft.Win32.RegistryKey RegistryKey)
 		{
-			// The 150-byte buffer is discarded. A missing value gives null, and a non-binary value
-			// fails the cast, is logged and gives null.
-			byte[] b=new byte[150];
-			System.Object v=new Object();
+			// A missing value gives null, and a non-binary value fails the cast, is logged and
+			// gives null.
+			byte[] b;
 			try
 			{
 				
-				v=RegistryKey.GetValue(Name);
-				b=(byte[]) v;
+				b=(byte[]) RegistryKey.GetValue(Name);
 			}
 			catch(Exception ex)
 			{
