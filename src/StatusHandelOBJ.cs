@@ -5,7 +5,7 @@ namespace WebPanelConfigXP
 	/// </summary>
 	public class StatusHandelOBJ
 	{
-		public string Proccess;
+		public string Process;
 		public string StateString;
 	}
 

@@ -20,7 +20,7 @@ namespace WebPanelConfigXP
         public StatusHandelOBJ StateMSG = new StatusHandelOBJ();
         private class_DB_Settings Settings = new class_DB_Settings();
         private class_DB_MicroBrowser MBuBrowserHandel = new class_DB_MicroBrowser();
-        private Actor_GUI FormState = new Actor_GUI();
+        private Actor_GUI ProgressWindow = new Actor_GUI();
         private FileHandel StartFile = new FileHandel();
         private string toolsDir = "\\tools";
         public string rebootString = "\\shutdown.exe";
@@ -34,7 +34,7 @@ namespace WebPanelConfigXP
         public class_Actor(class_DB_Settings Settings)
         {
             this.Settings = Settings;
-            this.FormState.Hide();
+            this.ProgressWindow.Hide();
         }
         public void setSettings(class_DB_Settings Settings)
         {
@@ -53,8 +53,8 @@ namespace WebPanelConfigXP
             // the worker reaches it only through Invoke.
             Thread Worker = new Thread(new ThreadStart(this.worker));
             SetConfiguratorVersion();
-            FormState.Show();
-            FormState.Visible = true;
+            ProgressWindow.Show();
+            ProgressWindow.Visible = true;
             Worker.Start();
         }
         private void worker()
@@ -89,17 +89,17 @@ namespace WebPanelConfigXP
                 stateFirst = setAutostartThread.ThreadState;
                 if (stateFirst.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(1, "setConfigAutostart");
+                    ProgressWindow.setStatusInt(1, "setConfigAutostart");
                 }
                 stateSecond = setEth0Thread.ThreadState;
                 if (stateSecond.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(2, "setEth0Settings");
+                    ProgressWindow.setStatusInt(2, "setEth0Settings");
                 }
                 stateThird = setEth1Thread.ThreadState;
                 if (stateThird.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(3, "setEth1Settings");
+                    ProgressWindow.setStatusInt(3, "setEth1Settings");
                 }
             } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
             setSaiaDotNetThread.Start();
@@ -114,17 +114,17 @@ namespace WebPanelConfigXP
                 stateFirst = setSaiaDotNetThread.ThreadState;
                 if (stateFirst.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(4, "setSaiaDotNetAutostart");
+                    ProgressWindow.setStatusInt(4, "setSaiaDotNetAutostart");
                 }
                 stateSecond = setVNCThread.ThreadState;
                 if (stateSecond.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(5, "setVNCAutostart");
+                    ProgressWindow.setStatusInt(5, "setVNCAutostart");
                 }
                 stateThird = setBrowserThread.ThreadState;
                 if (stateThird.ToString() == "Stopped")
                 {
-                    FormState.setStatusInt(6, "setActivBrowserToAutoSatrt");
+                    ProgressWindow.setStatusInt(6, "setActivBrowserToAutoSatrt");
                 }
             } while (stateFirst.ToString() != "Stopped" || stateSecond.ToString() != "Stopped" || stateThird.ToString() != "Stopped");
             // Explorer is started again only if GenerelHideTaskbar killed it. The flag is cleared
@@ -134,10 +134,10 @@ namespace WebPanelConfigXP
                 Process.Start("C:\\Windows\\explorer.exe");
                 ExplorerRestart = false;
             }
-            FormState.Invoke((MethodInvoker)delegate
+            ProgressWindow.Invoke((MethodInvoker)delegate
             {
-                FormState.Visible = false;
-                FormState.Hide();
+                ProgressWindow.Visible = false;
+                ProgressWindow.Hide();
             });
             // The restart prompt always appears, even when no step has set the restart field.
             Restart();
@@ -918,12 +918,12 @@ namespace WebPanelConfigXP
             lock (StatusHandel)
             {
                 StateMSG = new StatusHandelOBJ();
-                StateMSG.Proccess = ApplicationName;
+                StateMSG.Process = ApplicationName;
                 StateMSG.StateString = Description;
                 StatusHandel.Add(StateMSG);
             }
         }
-        private void WindowHandelAppletViewer(string Proccess, string Titel)
+        private void WindowHandelAppletViewer(string Process, string Titel)
         {
             class_WindowHandel WindowHandel = new class_WindowHandel();
         }

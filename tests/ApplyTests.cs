@@ -30,7 +30,7 @@ namespace WebPanelConfigXP.Tests
         /// <summary>The actor's status messages, each as step and outcome.</summary>
         static string[] Statuses(class_Actor actor)
         {
-            return actor.StatusHandel.Cast<StatusHandelOBJ>().Select(s => s.Proccess + s.StateString).ToArray();
+            return actor.StatusHandel.Cast<StatusHandelOBJ>().Select(s => s.Process + s.StateString).ToArray();
         }
 
         [Fact]
